@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace ZALBENO
+{
+    /// <summary>
+    /// 因为SLua不支持List，封装一下
+    /// </summary>
+    public class LuaCompList
+    {
+        /// <summary>
+        /// The list is only read through Size and At; nothing shown adds items.
+        /// </summary>
+        private List<System.Object> mList;
+
+        internal LuaCompList()
+        {
+            mList = new List<System.Object>();
+        }
+
+        public int Size() {return mList.Count;}
+
+        public System.Object At(int pos)
+        {
+            // An index out of range returns null instead of throwing, so Lua gets nil.
+            if (pos < 0 || pos >= mList.Count ) return null;
+            return mList[pos];
+        }        
+    }
+}
