@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+
+namespace SLua
+{
+    /// <summary>
+    /// The list of every binding's reg, run on a Lua state to make the bound classes reachable.
+    /// </summary>
+    public static class LuaBinder
+    {
+        public static Action<IntPtr>[] GetBindList()
+        {
+            return new Action<IntPtr>[]
+            {
+                LuaUnityEvent_bool.reg,
+                LuaUnityEvent_UnityEngine_Vector2.reg,
+                LuaUnityEvent_UnityEngine_EventSystems_BaseEventData.reg,
+                Lua_ZALBENO_BaseVersion.reg,
+                Lua_ZALBENO_DeviceImpl.reg,
+                Lua_ZALBENO_EventBase.reg,
+                Lua_ZALBENO_EventBus.reg,
+                Lua_ZALBENO_HtmlUtil.reg,
+                Lua_ZALBENO_ImageWrapper.reg,
+                Lua_ZALBENO_LuaCompList.reg,
+            };
+        }
+    }
+}
