@@ -15,13 +15,18 @@ namespace SLua
                 LuaUnityEvent_bool.reg,
                 LuaUnityEvent_UnityEngine_Vector2.reg,
                 LuaUnityEvent_UnityEngine_EventSystems_BaseEventData.reg,
+                Lua_UnityEngine_UI_YMaskableGraphic.reg,
+                Lua_UnityEngine_UI_Empty4Raycast.reg,
+                Lua_UnityEngine_UnityExtension.reg,
                 Lua_ZALBENO_BaseVersion.reg,
                 Lua_ZALBENO_DeviceImpl.reg,
                 Lua_ZALBENO_EventBase.reg,
                 Lua_ZALBENO_EventBus.reg,
                 Lua_ZALBENO_HtmlUtil.reg,
                 Lua_ZALBENO_ImageWrapper.reg,
+                Lua_ZALBENO_ImgScroll.reg,
                 Lua_ZALBENO_LuaCompList.reg,
+                Lua_ZALBENO_UYFont.reg,
             };
         }
     }

@@ -6,7 +6,7 @@ using SLua;
 namespace ZALBENO
 {
     [CustomLuaClass]
-    public class ImgScroll : MonoBehaviour
+    public class ImgSlide : MonoBehaviour
     {
 
         [SerializeField] Transform _Pre;

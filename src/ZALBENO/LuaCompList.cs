@@ -10,13 +10,18 @@ namespace ZALBENO
     public class LuaCompList
     {
         /// <summary>
-        /// The list is only read through Size and At; nothing shown adds items.
+        /// Filled by C# through Add; Lua reads it through Size and At.
         /// </summary>
         private List<System.Object> mList;
 
         internal LuaCompList()
         {
             mList = new List<System.Object>();
+        }
+
+        internal void Add(System.Object item)
+        {
+            mList.Add(item);
         }
 
         public int Size() {return mList.Count;}

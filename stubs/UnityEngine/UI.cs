@@ -1,0 +1,299 @@
+// Stand-in for Unity's UI: Graphic, MaskableGraphic, the CanvasRenderer that keeps what a graphic
+// filled, VertexHelper and UIVertex, and the canvas rebuild of dirty elements once a frame.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine
+{
+    public struct Color32
+    {
+        public byte r;
+        public byte g;
+        public byte b;
+        public byte a;
+
+        public Color32(byte r, byte g, byte b, byte a) { this.r = r; this.g = g; this.b = b; this.a = a; }
+
+        public static implicit operator Color32(Color c)
+        {
+            return new Color32((byte)Mathf.RoundToInt(Mathf.Clamp01(c.r) * 255), (byte)Mathf.RoundToInt(Mathf.Clamp01(c.g) * 255),
+                (byte)Mathf.RoundToInt(Mathf.Clamp01(c.b) * 255), (byte)Mathf.RoundToInt(Mathf.Clamp01(c.a) * 255));
+        }
+
+        public static implicit operator Color(Color32 c) { return new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f); }
+    }
+
+    /// <summary>Keeps the mesh and material that its graphic gave it last.</summary>
+    public sealed class CanvasRenderer : Component
+    {
+        public readonly List<UIVertex> vertices = new List<UIVertex>();
+        public readonly List<int> indices = new List<int>();
+        public Material material;
+        public Texture texture;
+        public bool cull;
+
+        public void Clear() { vertices.Clear(); indices.Clear(); }
+    }
+
+    public struct UIVertex
+    {
+        public Vector3 position;
+        public Vector3 normal;
+        public Color32 color;
+        public Vector2 uv0;
+        public Vector2 uv1;
+
+        public static UIVertex simpleVert
+        {
+            get { return new UIVertex { normal = new Vector3(0, 0, -1), color = new Color32(255, 255, 255, 255) }; }
+        }
+    }
+}
+
+namespace UnityEngine.UI
+{
+    public enum CanvasUpdate
+    {
+        Prelayout = 0,
+        Layout = 1,
+        PostLayout = 2,
+        PreRender = 3,
+        LatePreRender = 4,
+        MaxUpdateValue = 5
+    }
+
+    public interface ICanvasElement
+    {
+        void Rebuild(CanvasUpdate executing);
+        Transform transform { get; }
+        void LayoutComplete();
+        void GraphicUpdateComplete();
+        bool IsDestroyed();
+    }
+
+    public class CanvasUpdateRegistry
+    {
+        static readonly List<ICanvasElement> s_Dirty = new List<ICanvasElement>();
+
+        static CanvasUpdateRegistry()
+        {
+            Canvas.willRenderCanvases += PerformUpdate;
+        }
+
+        public static void RegisterCanvasElementForGraphicRebuild(ICanvasElement element)
+        {
+            if (!s_Dirty.Contains(element)) s_Dirty.Add(element);
+        }
+
+        public static void RegisterCanvasElementForLayoutRebuild(ICanvasElement element)
+        {
+            RegisterCanvasElementForGraphicRebuild(element);
+        }
+
+        static void PerformUpdate()
+        {
+            var list = s_Dirty.ToList();
+            s_Dirty.Clear();
+            foreach (var e in list)
+            {
+                if (e.IsDestroyed()) continue;
+                e.Rebuild(CanvasUpdate.Layout);
+                e.Rebuild(CanvasUpdate.PreRender);
+            }
+            foreach (var e in list)
+            {
+                if (e.IsDestroyed()) continue;
+                e.LayoutComplete();
+                e.GraphicUpdateComplete();
+            }
+        }
+    }
+
+    public class VertexHelper : IDisposable
+    {
+        readonly List<UIVertex> m_Verts = new List<UIVertex>();
+        readonly List<int> m_Indices = new List<int>();
+
+        public int currentVertCount { get { return m_Verts.Count; } }
+        public int currentIndexCount { get { return m_Indices.Count; } }
+
+        public void Clear() { m_Verts.Clear(); m_Indices.Clear(); }
+
+        public void PopulateUIVertex(ref UIVertex vertex, int i) { vertex = m_Verts[i]; }
+        public void SetUIVertex(UIVertex vertex, int i) { m_Verts[i] = vertex; }
+
+        public void AddVert(UIVertex v) { m_Verts.Add(v); }
+
+        public void AddVert(Vector3 position, Color32 color, Vector2 uv0)
+        {
+            var v = UIVertex.simpleVert;
+            v.position = position;
+            v.color = color;
+            v.uv0 = uv0;
+            m_Verts.Add(v);
+        }
+
+        public void AddTriangle(int a, int b, int c) { m_Indices.Add(a); m_Indices.Add(b); m_Indices.Add(c); }
+
+        public void AddUIVertexQuad(UIVertex[] quad)
+        {
+            int start = m_Verts.Count;
+            m_Verts.AddRange(quad);
+            AddTriangle(start, start + 1, start + 2);
+            AddTriangle(start + 2, start + 3, start);
+        }
+
+        public void GetUIVertexStream(List<UIVertex> stream)
+        {
+            stream.Clear();
+            stream.AddRange(m_Indices.Select(i => m_Verts[i]));
+        }
+
+        public void AddUIVertexTriangleStream(List<UIVertex> stream)
+        {
+            foreach (var v in stream) { m_Indices.Add(m_Verts.Count); m_Verts.Add(v); }
+        }
+
+        internal void FillRenderer(CanvasRenderer r)
+        {
+            r.Clear();
+            r.vertices.AddRange(m_Verts);
+            r.indices.AddRange(m_Indices);
+        }
+
+        public void Dispose() { Clear(); }
+    }
+
+    public abstract class Graphic : UIBehaviour, ICanvasElement
+    {
+        static Material s_DefaultUI;
+
+        [SerializeField] protected Material m_Material;
+        [SerializeField] Color m_Color = Color.white;
+        [SerializeField] bool m_RaycastTarget = true;
+        CanvasRenderer m_CanvasRenderer;
+
+        public static Material defaultGraphicMaterial
+        {
+            get { return s_DefaultUI ?? (s_DefaultUI = new Material(Shader.Find("UI/Default"))); }
+        }
+
+        public virtual Material defaultMaterial { get { return defaultGraphicMaterial; } }
+        public virtual Material material
+        {
+            get { return m_Material != null ? m_Material : defaultMaterial; }
+            set { if (m_Material == value) return; m_Material = value; SetMaterialDirty(); }
+        }
+
+        public virtual Material materialForRendering { get { return material; } }
+        public virtual Texture mainTexture { get { return null; } }
+        public virtual Color color { get { return m_Color; } set { if (m_Color == value) return; m_Color = value; SetVerticesDirty(); } }
+        public virtual bool raycastTarget { get { return m_RaycastTarget; } set { m_RaycastTarget = value; } }
+        public RectTransform rectTransform { get { return transform as RectTransform; } }
+
+        public CanvasRenderer canvasRenderer
+        {
+            get
+            {
+                if (m_CanvasRenderer == null)
+                {
+                    m_CanvasRenderer = GetComponent<CanvasRenderer>();
+                    if (m_CanvasRenderer == null) m_CanvasRenderer = gameObject.AddComponent<CanvasRenderer>();
+                }
+                return m_CanvasRenderer;
+            }
+        }
+
+        public virtual void SetAllDirty()
+        {
+            SetLayoutDirty();
+            SetVerticesDirty();
+            SetMaterialDirty();
+        }
+
+        public virtual void SetLayoutDirty() { }
+
+        bool m_VertsDirty;
+        bool m_MaterialDirty;
+
+        public virtual void SetVerticesDirty()
+        {
+            if (!IsActive()) return;
+            m_VertsDirty = true;
+            CanvasUpdateRegistry.RegisterCanvasElementForGraphicRebuild(this);
+        }
+
+        public virtual void SetMaterialDirty()
+        {
+            if (!IsActive()) return;
+            m_MaterialDirty = true;
+            CanvasUpdateRegistry.RegisterCanvasElementForGraphicRebuild(this);
+        }
+
+        protected override void OnEnable()
+        {
+            base.OnEnable();
+            SetAllDirty();
+        }
+
+        protected override void OnDisable()
+        {
+            if (m_CanvasRenderer != null) m_CanvasRenderer.Clear();
+            base.OnDisable();
+        }
+
+        public virtual void Rebuild(CanvasUpdate update)
+        {
+            if (update != CanvasUpdate.PreRender) return;
+            if (m_VertsDirty) { UpdateGeometry(); m_VertsDirty = false; }
+            if (m_MaterialDirty) { UpdateMaterial(); m_MaterialDirty = false; }
+        }
+
+        public virtual void LayoutComplete() { }
+        public virtual void GraphicUpdateComplete() { }
+        public bool IsDestroyed() { return this == null; }
+
+        protected virtual void UpdateGeometry()
+        {
+            using (var vh = new VertexHelper())
+            {
+                OnPopulateMesh(vh);
+                vh.FillRenderer(canvasRenderer);
+            }
+        }
+
+        protected virtual void UpdateMaterial()
+        {
+            canvasRenderer.material = materialForRendering;
+            canvasRenderer.texture = mainTexture;
+        }
+
+        /// <summary>A quad over the rect, in the graphic's colour.</summary>
+        protected virtual void OnPopulateMesh(VertexHelper vh)
+        {
+            Rect r = GetPixelAdjustedRect();
+            vh.Clear();
+            vh.AddVert(new Vector3(r.xMin, r.yMin), color, new Vector2(0, 0));
+            vh.AddVert(new Vector3(r.xMin, r.yMax), color, new Vector2(0, 1));
+            vh.AddVert(new Vector3(r.xMax, r.yMax), color, new Vector2(1, 1));
+            vh.AddVert(new Vector3(r.xMax, r.yMin), color, new Vector2(1, 0));
+            vh.AddTriangle(0, 1, 2);
+            vh.AddTriangle(2, 3, 0);
+        }
+
+        public Rect GetPixelAdjustedRect() { return rectTransform.rect; }
+
+        public virtual void SetNativeSize() { }
+
+        public virtual void CrossFadeColor(Color targetColor, float duration, bool ignoreTimeScale, bool useAlpha) { color = targetColor; }
+    }
+
+    public abstract class MaskableGraphic : Graphic
+    {
+        [SerializeField] bool m_Maskable = true;
+
+        public bool maskable { get { return m_Maskable; } set { m_Maskable = value; } }
+    }
+}
