@@ -15,6 +15,8 @@ namespace SLua
                 LuaUnityEvent_bool.reg,
                 LuaUnityEvent_UnityEngine_Vector2.reg,
                 LuaUnityEvent_UnityEngine_EventSystems_BaseEventData.reg,
+                Lua_UnityEngine_EventSystems_YEventTrigger.reg,
+                Lua_UnityEngine_EventSystems_YEventTrigger_YEntry.reg,
                 Lua_UnityEngine_UI_YMaskableGraphic.reg,
                 Lua_UnityEngine_UI_Empty4Raycast.reg,
                 Lua_UnityEngine_UnityExtension.reg,

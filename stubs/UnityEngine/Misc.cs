@@ -180,6 +180,10 @@ namespace UnityEngine
         }
     }
 
+    public class Camera : Behaviour
+    {
+    }
+
     public enum RenderMode
     {
         ScreenSpaceOverlay,
