@@ -29,6 +29,7 @@ namespace SLua
                 Lua_ZALBENO_ImgScroll.reg,
                 Lua_ZALBENO_LuaCompList.reg,
                 Lua_ZALBENO_UYFont.reg,
+                Lua_ZALBENO_YLuaScriptUI.reg,
             };
         }
     }

@@ -326,8 +326,11 @@ return wrap, register, types, classes, traceback, cache, init
             foreach (var bind in binds) bind(luaState.L);
         }
 
+        /// <summary>Runs a script file; modules beside it can be required.</summary>
         public object start(string file)
         {
+            var package = (LuaTable)luaState["package"];
+            package["path"] = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(file)), "?.lua") + ";" + package["path"];
             return luaState.doFile(file);
         }
 
@@ -387,6 +390,14 @@ return wrap, register, types, classes, traceback, cache, init
                 LuaDLL.lua_pop(l, 2);
                 return o;
             }
+        }
+
+        /// <summary>Calls the function under key func with args; nothing when there is none.</summary>
+        public object invoke(string func, params object[] args)
+        {
+            if (state.L == IntPtr.Zero) return null;
+            var f = this[func] as LuaDelegate;
+            return f != null ? f.call(args) : null;
         }
 
         public int length()
@@ -469,6 +480,12 @@ return wrap, register, types, classes, traceback, cache, init
             return true;
         }
 
+        /// <summary>Calls the function with args and returns its first result.</summary>
+        public object call(params object[] args)
+        {
+            return call(args, typeof(object));
+        }
+
         /// <summary>Calls the function with args and converts its first result to ret.</summary>
         public object call(object[] args, Type ret)
         {
@@ -494,7 +511,7 @@ return wrap, register, types, classes, traceback, cache, init
             var invoke = t.GetMethod("Invoke");
             var ps = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
             var args = Expression.NewArrayInit(typeof(object), ps.Select(p => (Expression)Expression.Convert(p, typeof(object))));
-            Expression body = Expression.Call(Expression.Constant(this), typeof(LuaDelegate).GetMethod("call"), args, Expression.Constant(invoke.ReturnType, typeof(Type)));
+            Expression body = Expression.Call(Expression.Constant(this), typeof(LuaDelegate).GetMethod("call", new[] { typeof(object[]), typeof(Type) }), args, Expression.Constant(invoke.ReturnType, typeof(Type)));
             body = invoke.ReturnType == typeof(void) ? (Expression)Expression.Block(typeof(void), body) : Expression.Convert(body, invoke.ReturnType);
             del = Expression.Lambda(t, body, ps).Compile();
             byType[t] = del;
