@@ -19,6 +19,7 @@ namespace SLua
                 Lua_UnityEngine_EventSystems_YEventTrigger_YEntry.reg,
                 Lua_UnityEngine_UI_YMaskableGraphic.reg,
                 Lua_UnityEngine_UI_Empty4Raycast.reg,
+                Lua_UnityEngine_UI_YMuchLabel.reg,
                 Lua_UnityEngine_UnityExtension.reg,
                 Lua_ZALBENO_BaseVersion.reg,
                 Lua_ZALBENO_DeviceImpl.reg,

@@ -654,8 +654,8 @@ namespace UnityEngine.UI
         #region clearable
         public static string Wrap2Html(UYFont font, string text)
         {
-            // Only size and colour go into the markup; font style does not.
-            return "<size=" + font.size + "><color=" + HtmlUtil.ColorToString(font.color) + ">" + text + "</color></size>";
+            // The same markup as the parser's: size, colour and style.
+            return RichTextUtil.Wrap2Html(font, text);
         }
 
         public void Clear()

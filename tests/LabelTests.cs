@@ -1,0 +1,54 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class LabelTests : LuaTest
+{
+    readonly YMuchLabel label;
+
+    public LabelTests()
+    {
+        var go = new GameObject("much", typeof(RectTransform));
+        ((RectTransform)go.transform).sizeDelta = new Vector2(200, 100);
+        label = go.AddComponent<YMuchLabel>();
+        label.fontSize = 20;
+        label.color = Color.white;
+        lua["label"] = label;
+    }
+
+    [Fact]
+    public void MarkupBecomesRichTextWithAnInlineLabel()
+    {
+        Run("label.muchText = 'a[color=ff0000]b[size=30]c[style=bold]d[reset=all]e[foo=1][lbl=VIP]f' .. string.rep('g', 20)");
+        Assert.Equal("<size=20><color=#ffffff>a</color></size><size=20><color=#ff0000>b</color></size>"
+            + "<size=30><color=#ff0000>c</color></size><size=30><color=#ff0000><b>d</b></color></size>"
+            + "<size=20><color=#ffffff>e</color></size><size=20><color=#ffffff>[foo]</color></size>\u3000\u3000"
+            + "<size=20><color=#ffffff>f" + new string('g', 20) + "</color></size>", label.text);
+        var inline = label.GetComponentsInChildren<YRichLabel>();
+        Assert.Single(inline);
+        Assert.Equal("<size=20><color=#ffffff>VIP</color></size>", inline[0].text);
+        Assert.Equal(new Vector2(30, 20), inline[0].rectTransform.sizeDelta);
+        Assert.Equal("2 50.0", Run("return label.lineCount .. ' ' .. label.preferredHeight"));
+        Assert.Equal("<size=18><color=#ffffff>x</color></size>", Run("return select(2, UnityEngine.UI.YMuchLabel.Wrap2Html_s(ZALBENO.UYFont.defaultFont, 'x'))"));
+    }
+
+    [Fact]
+    public void PopulateCallbackAndClear()
+    {
+        Run(@"
+            owner = {count = 0}
+            label:SetLuaOnPopulateMeshCallBack(owner, function(t) t.count = t.count + 1 end)
+            label.muchText = 'x[lbl=A]'");
+        Frames(1f / 30f);
+        Assert.Equal(1.0, Run("return owner.count"));
+        Run("label:ClearLuaHandler(); label.muchText = 'y'");
+        Frames(1f / 30f);
+        Assert.Equal(1.0, Run("return owner.count"));
+        Run("label.muchText = 'z[lbl=B]'");
+        var inline = label.GetComponentInChildren<YRichLabel>();
+        Assert.True(inline != null);
+        Run("label:Clear()");
+        Assert.True(inline == null);
+        Assert.Equal("", label.muchText);
+    }
+}
