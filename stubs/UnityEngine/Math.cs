@@ -24,6 +24,7 @@ namespace UnityEngine
         public static implicit operator Vector3(Vector2 v) { return new Vector3(v.x, v.y, 0); }
         public static implicit operator Vector2(Vector3 v) { return new Vector2(v.x, v.y); }
         public static float Distance(Vector2 a, Vector2 b) { return (a - b).magnitude; }
+        public static Vector2 Scale(Vector2 a, Vector2 b) { return new Vector2(a.x * b.x, a.y * b.y); }
         public static Vector2 Lerp(Vector2 a, Vector2 b, float t) { t = Mathf.Clamp01(t); return a + (b - a) * t; }
 
         public override bool Equals(object o) { return o is Vector2 && this == (Vector2)o; }

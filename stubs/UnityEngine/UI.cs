@@ -296,4 +296,17 @@ namespace UnityEngine.UI
 
         public bool maskable { get { return m_Maskable; } set { m_Maskable = value; } }
     }
+
+    public class Image : MaskableGraphic
+    {
+        [SerializeField] Sprite m_Sprite;
+
+        public Sprite sprite { get { return m_Sprite; } set { if (m_Sprite == value) return; m_Sprite = value; SetAllDirty(); } }
+        public override Texture mainTexture { get { return m_Sprite != null ? m_Sprite.texture : null; } }
+
+        public override void SetNativeSize()
+        {
+            if (m_Sprite != null) rectTransform.sizeDelta = m_Sprite.rect.size;
+        }
+    }
 }

@@ -1,0 +1,9 @@
+namespace UnityEngine.UI
+{
+    /// <summary>
+    /// The game's Image.
+    /// </summary>
+    public class YImage : Image
+    {
+    }
+}
