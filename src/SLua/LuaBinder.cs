@@ -20,6 +20,7 @@ namespace SLua
                 Lua_UnityEngine_UI_YMaskableGraphic.reg,
                 Lua_UnityEngine_UI_Empty4Raycast.reg,
                 Lua_UnityEngine_UI_UVImage.reg,
+                Lua_UnityEngine_UI_YButton.reg,
                 Lua_UnityEngine_UI_YTouchableGraphic.reg,
                 Lua_UnityEngine_UI_YTouchableImage.reg,
                 Lua_UnityEngine_UI_YTouchableLabel.reg,

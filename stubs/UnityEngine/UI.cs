@@ -297,6 +297,41 @@ namespace UnityEngine.UI
         public bool maskable { get { return m_Maskable; } set { m_Maskable = value; } }
     }
 
+    public class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler,
+        ISelectHandler, IDeselectHandler, IMoveHandler
+    {
+        [SerializeField] bool m_Interactable = true;
+        [SerializeField] Graphic m_TargetGraphic;
+
+        public bool interactable { get { return m_Interactable; } set { m_Interactable = value; } }
+        public Graphic targetGraphic { get { return m_TargetGraphic; } set { m_TargetGraphic = value; } }
+
+        public virtual bool IsInteractable() { return m_Interactable; }
+
+        public virtual void OnPointerDown(PointerEventData eventData) { }
+        public virtual void OnPointerUp(PointerEventData eventData) { }
+        public virtual void OnPointerEnter(PointerEventData eventData) { }
+        public virtual void OnPointerExit(PointerEventData eventData) { }
+        public virtual void OnSelect(BaseEventData eventData) { }
+        public virtual void OnDeselect(BaseEventData eventData) { }
+        public virtual void OnMove(AxisEventData eventData) { }
+    }
+
+    public class Toggle : Selectable
+    {
+        [SerializeField] bool m_IsOn;
+
+        public ToggleGroup group;
+        public bool isOn { get { return m_IsOn; } set { m_IsOn = value; } }
+    }
+
+    public class ToggleGroup : UIBehaviour
+    {
+        [SerializeField] bool m_AllowSwitchOff;
+
+        public bool allowSwitchOff { get { return m_AllowSwitchOff; } set { m_AllowSwitchOff = value; } }
+    }
+
     public class Image : MaskableGraphic
     {
         [SerializeField] Sprite m_Sprite;
