@@ -34,6 +34,7 @@ namespace SLua
                 Lua_ZALBENO_ImageWrapper.reg,
                 Lua_ZALBENO_ImgScroll.reg,
                 Lua_ZALBENO_LuaCompList.reg,
+                Lua_ZALBENO_ObjectPool.reg,
                 Lua_ZALBENO_UYFont.reg,
                 Lua_ZALBENO_YLuaScriptUI.reg,
             };

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's attributes, Debug, Application, SystemInfo, Screen, assets
-// (Texture, Texture2D, Sprite, Material, Shader), Resources and Canvas.
+// (Texture, Texture2D, Sprite, Material, Shader), Resources, Canvas, and as plain types the
+// renderers, colliders, Animator, LODGroup, ParticleSystem, MeshFilter and Shadow.
 using System;
 using System.Collections.Generic;
 using System.Net.NetworkInformation;
@@ -204,5 +205,63 @@ namespace UnityEngine
         {
             if (willRenderCanvases != null) willRenderCanvases();
         }
+    }
+}
+
+namespace UnityEngine
+{
+    public class Renderer : Component
+    {
+    }
+
+    public class MeshRenderer : Renderer
+    {
+    }
+
+    public class SkinnedMeshRenderer : Renderer
+    {
+    }
+
+    public class TrailRenderer : Renderer
+    {
+    }
+
+    public class LineRenderer : Renderer
+    {
+    }
+
+    public class ParticleSystem : Component
+    {
+    }
+
+    public class Collider : Component
+    {
+    }
+
+    public class MeshCollider : Collider
+    {
+    }
+
+    public class BoxCollider : Collider
+    {
+    }
+
+    public class Animator : Behaviour
+    {
+    }
+
+    public class LODGroup : Component
+    {
+    }
+
+    public class MeshFilter : Component
+    {
+    }
+}
+
+namespace UnityEngine.UI
+{
+    public class Shadow : EventSystems.UIBehaviour
+    {
     }
 }

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace ZALBENO
+{
+    /// <summary>
+    /// A component of the game that the shared list pools name.
+    /// </summary>
+    public class ShowQuality : MonoBehaviour
+    {
+    }
+}
