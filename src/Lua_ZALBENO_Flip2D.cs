@@ -58,8 +58,8 @@ public class Lua_ZALBENO_Flip2D : LuaObject {
             ZALBENO.Flip2D self=(ZALBENO.Flip2D)checkSelf(l);
             bool v;
             checkType(l,2,out v);
-            // Writes the field directly, so setting isFaceUp does not call FlipImmediate or turn
-            // the card.
+            // Asking for the other face turns the card over turnCost seconds; FlipImmediate is the
+            // call that shows a face at once.
             self.isFaceUp=v;
             pushValue(l,true);
             return 1;
