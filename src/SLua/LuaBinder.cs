@@ -21,6 +21,7 @@ namespace SLua
                 Lua_UnityEngine_UI_Empty4Raycast.reg,
                 Lua_UnityEngine_UI_UVImage.reg,
                 Lua_UnityEngine_UI_YButton.reg,
+                Lua_UnityEngine_UI_YDropList.reg,
                 Lua_UnityEngine_UI_YFrameTV.reg,
                 Lua_UnityEngine_UI_YTouchableGraphic.reg,
                 Lua_UnityEngine_UI_YTouchableImage.reg,

@@ -317,6 +317,23 @@ namespace UnityEngine.UI
         public virtual void OnMove(AxisEventData eventData) { }
     }
 
+    public class Button : Selectable, IPointerClickHandler
+    {
+        public class ButtonClickedEvent : Events.UnityEvent
+        {
+        }
+
+        ButtonClickedEvent m_OnClick = new ButtonClickedEvent();
+
+        public ButtonClickedEvent onClick { get { return m_OnClick; } set { m_OnClick = value; } }
+
+        public virtual void OnPointerClick(PointerEventData eventData)
+        {
+            if (eventData.button != PointerEventData.InputButton.Left || !IsActive() || !IsInteractable()) return;
+            m_OnClick.Invoke();
+        }
+    }
+
     public class Toggle : Selectable
     {
         [SerializeField] bool m_IsOn;
