@@ -26,6 +26,7 @@ namespace SLua
                 Lua_UnityEngine_UI_YTouchableGraphic.reg,
                 Lua_UnityEngine_UI_YTouchableImage.reg,
                 Lua_UnityEngine_UI_YTouchableLabel.reg,
+                Lua_UnityEngine_UI_YMovie.reg,
                 Lua_UnityEngine_UI_YMuchLabel.reg,
                 Lua_UnityEngine_UnityExtension.reg,
                 Lua_ZALBENO_BaseVersion.reg,

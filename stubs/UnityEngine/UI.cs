@@ -349,6 +349,14 @@ namespace UnityEngine.UI
         public bool allowSwitchOff { get { return m_AllowSwitchOff; } set { m_AllowSwitchOff = value; } }
     }
 
+    public class RawImage : MaskableGraphic
+    {
+        [SerializeField] Texture m_Texture;
+
+        public Texture texture { get { return m_Texture; } set { if (m_Texture == value) return; m_Texture = value; SetAllDirty(); } }
+        public override Texture mainTexture { get { return m_Texture; } }
+    }
+
     public class Image : MaskableGraphic
     {
         [SerializeField] Sprite m_Sprite;
