@@ -235,7 +235,7 @@ namespace UnityEngine
                 return null;
             }
             if (NeedsRect(type) && !(m_Transform is RectTransform)) Attach(new RectTransform(), false);
-            if (type.IsDefined(typeof(DisallowMultipleComponent), true) && GetComponent(type) != null) return null;
+            if (type.IsDefined(typeof(DisallowMultipleComponentAttribute), true) && GetComponent(type) != null) return null;
             var c = (Component)Activator.CreateInstance(type, true);
             Attach(c, true);
             return c;

@@ -137,5 +137,6 @@ namespace UnityEngine.EventSystems
         protected virtual void OnDestroy() { }
 
         public virtual bool IsActive() { return isActiveAndEnabled; }
+        public bool IsDestroyed() { return this == null; }
     }
 }

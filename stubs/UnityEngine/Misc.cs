@@ -6,6 +6,13 @@ using System.Collections.Generic;
 using System.Net.NetworkInformation;
 using System.Runtime.InteropServices;
 
+namespace UnityEngine.Assertions
+{
+    public static class Assert
+    {
+    }
+}
+
 namespace UnityEngine.Scripting
 {
     [AttributeUsage(AttributeTargets.All)]
@@ -39,7 +46,7 @@ namespace UnityEngine
     }
 
     [AttributeUsage(AttributeTargets.Class, Inherited = true)]
-    public class DisallowMultipleComponent : Attribute
+    public class DisallowMultipleComponentAttribute : Attribute
     {
     }
 

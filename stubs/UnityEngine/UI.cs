@@ -253,7 +253,6 @@ namespace UnityEngine.UI
 
         public virtual void LayoutComplete() { }
         public virtual void GraphicUpdateComplete() { }
-        public bool IsDestroyed() { return this == null; }
 
         protected virtual void UpdateGeometry()
         {
