@@ -23,6 +23,7 @@ namespace SLua
                 Lua_UnityEngine_UI_YButton.reg,
                 Lua_UnityEngine_UI_YDropList.reg,
                 Lua_UnityEngine_UI_YFrameTV.reg,
+                Lua_UnityEngine_UI_YInputField.reg,
                 Lua_UnityEngine_UI_YTouchableGraphic.reg,
                 Lua_UnityEngine_UI_YTouchableImage.reg,
                 Lua_UnityEngine_UI_YTouchableLabel.reg,
