@@ -5,7 +5,8 @@ using UnityEngine;
 
 /// <summary>
 /// Does what Unity and SLua do for the game: starts the Lua server with the list of bindings,
-/// runs a script, then steps frames of 1/30 s for the seconds asked.
+/// builds the demo window and hands it to the script as the global window, runs the script,
+/// then steps frames of 1/30 s for the seconds asked.
 /// </summary>
 public static class Program
 {
@@ -22,6 +23,7 @@ public static class Program
             svr.init(LuaBinder.GetBindList());
             try
             {
+                svr.luaState["window"] = DemoWindow.Build(svr.luaState);
                 svr.start(args[0]);
                 Engine.Run(seconds);
             }

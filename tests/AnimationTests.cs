@@ -31,8 +31,8 @@ public class AnimationTests : LuaTest
         front.transform.SetParent(card.transform, false);
         back.transform.SetParent(card.transform, false);
         var flip = card.AddComponent<Flip2D>();
-        Serialize(flip, "_Front", front.transform);
-        Serialize(flip, "_Back", back.transform);
+        flip.front = front.transform;
+        flip.back = back.transform;
         lua["flip"] = flip;
         Run("flip.turnCost = 0.6; flip:FlipImmediate(false)");
         Assert.True(back.activeSelf);

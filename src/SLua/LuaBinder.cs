@@ -41,6 +41,7 @@ namespace SLua
                 Lua_ZALBENO_LuaCompList.reg,
                 Lua_ZALBENO_ObjectPool.reg,
                 Lua_ZALBENO_UYFont.reg,
+                Lua_ZALBENO_Window.reg,
                 Lua_ZALBENO_YGridLayoutGroup.reg,
                 Lua_ZALBENO_YLuaScriptUI.reg,
                 Lua_ZALBENO_YNeonRolling.reg,

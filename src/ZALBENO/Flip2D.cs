@@ -1,3 +1,4 @@
+using SLua;
 using UnityEngine;
 
 namespace ZALBENO
@@ -22,6 +23,10 @@ namespace ZALBENO
         float _TurnBegin = -1;
         bool _Changed;
 
+        [DoNotToLua]
+        public Transform front { get { return _Front; } set { _Front = value; } }
+        [DoNotToLua]
+        public Transform back { get { return _Back; } set { _Back = value; } }
         public bool isTurnOver { get { return _TurnBegin < 0; } }
 
         public bool isFaceUp

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's attributes, Debug, Application, SystemInfo, Screen, assets
 // (Texture, Texture2D, Sprite, Material, Shader), Resources, Canvas, and as plain types the
-// renderers, colliders, Animator, LODGroup, ParticleSystem, MeshFilter and Shadow.
+// renderers, colliders, Animator, LODGroup, ParticleSystem, MeshFilter and Shadow; CanvasGroup,
+// and AudioSource as a plain stand-in for the sound device.
 using System;
 using System.Collections.Generic;
 using System.Net.NetworkInformation;
@@ -183,9 +184,29 @@ namespace UnityEngine
             if (type == typeof(Sprite)) return Sprite.Create(new Texture2D(1, 1), new Rect(0, 0, 1, 1), new Vector2(0.5f, 0.5f));
             if (type == typeof(Texture) || type == typeof(Texture2D) || type == typeof(Object)) return new Texture2D(1, 1);
             if (type == typeof(Material)) return new Material((Shader)null);
+            if (type == typeof(AudioClip)) return new AudioClip();
             if (type == typeof(GameObject)) { var go = new GameObject(); go.m_IsAsset = true; return go; }
             return null;
         }
+    }
+
+    public sealed class CanvasGroup : Behaviour
+    {
+        public float alpha = 1;
+        public bool interactable = true;
+        public bool blocksRaycasts = true;
+    }
+
+    public sealed class AudioClip : Object
+    {
+    }
+
+    /// <summary>Plays as a plain stand-in for the sound device: it keeps what it was asked to play.</summary>
+    public sealed class AudioSource : Behaviour
+    {
+        public readonly System.Collections.Generic.List<AudioClip> played = new System.Collections.Generic.List<AudioClip>();
+
+        public void PlayOneShot(AudioClip clip) { if (clip != null) played.Add(clip); }
     }
 
     public class Camera : Behaviour

@@ -333,6 +333,25 @@ namespace UnityEngine.UI
         }
     }
 
+    public class Slider : Selectable
+    {
+        public float value;
+    }
+
+    public class Scrollbar : Selectable
+    {
+        public float value;
+    }
+
+    public class InputField : Selectable
+    {
+        public string text = "";
+    }
+
+    public class Mask : UIBehaviour
+    {
+    }
+
     public class Toggle : Selectable
     {
         [SerializeField] bool m_IsOn;

@@ -99,6 +99,9 @@ namespace UnityEngine.UI
                 return;
             if (_Handler == null || Time.time - _LastClickTime < _CDTime)
                 return;
+            var window = GetComponentInParent<ZALBENO.Window>();
+            if (window != null && !window.CheckClick(this))
+                return;
             _LastClickTime = Time.time;
             if (_PlayEffect != null)
             {

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace ZALBENO
+{
+    /// <summary>
+    /// The game's looping scroll list.
+    /// </summary>
+    public class YScrollList : MonoBehaviour
+    {
+    }
+}

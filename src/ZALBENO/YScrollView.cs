@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace ZALBENO
+{
+    /// <summary>
+    /// The game's scroll view.
+    /// </summary>
+    public class YScrollView : MonoBehaviour
+    {
+    }
+}
