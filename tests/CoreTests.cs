@@ -78,7 +78,6 @@ public class CoreTests : LuaTest
             flag:RemoveListener(onFlag); move:RemoveListener(onMove); data:RemoveListener(onData)
             flag:Invoke(false); move:Invoke({x = 3, y = 4}); data:Invoke(evt)");
         Assert.Equal("flag\ttrue\nmove\t1.0\t2.0\ndata\ttrue\n", printed);
-        Assert.Equal(0, flag.GetListenerCount());
     }
 
     [Fact]

@@ -17,28 +17,23 @@ namespace RenderHeads.Media.AVProVideo
     {
         bool CanPlay();
         bool IsPlaying();
-        bool IsFinished();
         void SetLooping(bool looping);
         void SetVolume(float volume);
         void MuteAudio(bool mute);
-        ErrorCode GetLastError();
     }
 
     public interface IMediaInfo
     {
         int GetVideoWidth();
         int GetVideoHeight();
-        float GetDurationMs();
     }
 
     public class MediaPlayerEvent : UnityEvent<MediaPlayer, MediaPlayerEvent.EventType, ErrorCode>
     {
         public enum EventType
         {
-            MetaDataReady,
             ReadyToPlay,
             Started,
-            FirstFrameReady,
             FinishedPlaying,
             Closing,
             Error,
@@ -59,18 +54,14 @@ namespace RenderHeads.Media.AVProVideo
         public int width;
         public int height;
         public Texture2D texture;
-        public ErrorCode error;
 
         public bool CanPlay() { return open; }
         public bool IsPlaying() { return playing; }
-        public bool IsFinished() { return finished; }
         public void SetLooping(bool value) { looping = value; }
         public void SetVolume(float value) { volume = value; }
         public void MuteAudio(bool value) { muted = value; }
-        public ErrorCode GetLastError() { return error; }
         public int GetVideoWidth() { return width; }
         public int GetVideoHeight() { return height; }
-        public float GetDurationMs() { return duration * 1000; }
         public Texture GetTexture() { return texture; }
         public int GetTextureFrameCount() { return Mathf.FloorToInt(time * 30); }
         public bool RequiresVerticalFlip() { return false; }
@@ -120,12 +111,10 @@ namespace RenderHeads.Media.AVProVideo
             Vector3 info;
             if (string.IsNullOrEmpty(path) || !File.Exists(path))
             {
-                p.error = ErrorCode.LoadFailed;
                 m_Events.Invoke(this, MediaPlayerEvent.EventType.Error, ErrorCode.LoadFailed);
                 return false;
             }
             s_Videos.TryGetValue(Path.GetFullPath(path), out info);
-            p.error = ErrorCode.None;
             p.open = true;
             p.width = (int)info.x;
             p.height = (int)info.y;

@@ -23,7 +23,6 @@ namespace DragonBones
     {
         public AnimationState lastAnimationState { get; private set; }
         public string lastAnimationName { get { return lastAnimationState != null ? lastAnimationState.name : null; } }
-        public bool isPlaying { get { return lastAnimationState != null; } }
 
         public AnimationState Play(string animationName, int playTimes = -1)
         {

@@ -400,14 +400,6 @@ return wrap, register, types, classes, traceback, cache, init
             return f != null ? f.call(args) : null;
         }
 
-        public int length()
-        {
-            push(state.L);
-            int n = (int)LuaDLL.lua_rawlen(state.L, -1);
-            LuaDLL.lua_pop(state.L, 1);
-            return n;
-        }
-
         public override bool Equals(object o)
         {
             var t = o as LuaTable;

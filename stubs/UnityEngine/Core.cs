@@ -42,8 +42,6 @@ namespace UnityEngine
             else obj.m_Destroyed = true;
         }
 
-        public static void Destroy(Object obj, float t) { Destroy(obj); }
-        public static void DestroyImmediate(Object obj) { Destroy(obj); }
 
         public static T Instantiate<T>(T original) where T : Object { return (T)Instantiate((Object)original); }
         public static T Instantiate<T>(T original, Transform parent) where T : Object { return (T)Instantiate((Object)original, parent, false); }
@@ -102,8 +100,6 @@ namespace UnityEngine
             var dst = new GameObject(src, true);
             map[src] = dst;
             dst.name = src.name;
-            dst.layer = src.layer;
-            dst.tag = src.tag;
             dst.m_ActiveSelf = src.m_ActiveSelf;
             foreach (Component c in src.m_Components)
             {
@@ -140,7 +136,6 @@ namespace UnityEngine
             {
                 if (map.TryGetValue(v, out mapped)) return mapped;
                 if (v is GameObject || v is Component) return v;
-                if (!(v is ScriptableObject)) return v;
             }
             if (v is Array)
             {
@@ -164,10 +159,6 @@ namespace UnityEngine
         }
     }
 
-    public class ScriptableObject : Object
-    {
-    }
-
     public sealed class GameObject : Object
     {
         internal List<Component> m_Components = new List<Component>();
@@ -175,8 +166,6 @@ namespace UnityEngine
         internal bool m_IsAsset;
         Transform m_Transform;
 
-        public int layer;
-        public string tag = "Untagged";
 
         public GameObject() : this("New Game Object") { }
 
@@ -250,7 +239,6 @@ namespace UnityEngine
         public Component GetComponent(Type type) { return m_Components.FirstOrDefault(c => type.IsInstanceOfType(c) && !c.m_Destroyed); }
         public T[] GetComponents<T>() { return m_Components.Where(c => c is T && !c.m_Destroyed).Cast<T>().ToArray(); }
         public Component[] GetComponents(Type type) { return m_Components.Where(c => type.IsInstanceOfType(c) && !c.m_Destroyed).ToArray(); }
-        public void GetComponents<T>(List<T> results) { results.Clear(); results.AddRange(GetComponents<T>()); }
         public T GetComponentInChildren<T>(bool includeInactive = false) { return GetComponentsInChildren<T>(includeInactive).FirstOrDefault(); }
 
         public T[] GetComponentsInChildren<T>(bool includeInactive = false)
@@ -266,7 +254,6 @@ namespace UnityEngine
             Collect(this, includeInactive, results);
         }
 
-        public void GetComponentsInChildren<T>(List<T> results) { GetComponentsInChildren(false, results); }
 
         static void Collect<T>(GameObject go, bool includeInactive, List<T> results)
         {
@@ -323,16 +310,6 @@ namespace UnityEngine
             m_Transform.m_Destroyed = true;
             m_Destroyed = true;
         }
-
-        public static GameObject Find(string name)
-        {
-            foreach (var b in Engine.s_Behaviours.ToList())
-            {
-                for (Transform t = b.transform; t != null; t = t.parent)
-                    if (t.name == name && t.gameObject.activeInHierarchy) return t.gameObject;
-            }
-            return null;
-        }
     }
 
     public class Component : Object
@@ -342,16 +319,12 @@ namespace UnityEngine
         public GameObject gameObject { get { return m_GameObject; } }
         public Transform transform { get { return m_GameObject != null ? m_GameObject.transform : null; } }
         public override string name { get { return m_GameObject != null ? m_GameObject.name : base.name; } set { if (m_GameObject != null) m_GameObject.name = value; else base.name = value; } }
-        public string tag { get { return m_GameObject.tag; } set { m_GameObject.tag = value; } }
 
         public T GetComponent<T>() { return m_GameObject.GetComponent<T>(); }
-        public Component GetComponent(Type type) { return m_GameObject.GetComponent(type); }
         public T[] GetComponents<T>() { return m_GameObject.GetComponents<T>(); }
-        public void GetComponents<T>(List<T> results) { m_GameObject.GetComponents(results); }
         public T GetComponentInChildren<T>(bool includeInactive = false) { return m_GameObject.GetComponentInChildren<T>(includeInactive); }
         public T[] GetComponentsInChildren<T>(bool includeInactive = false) { return m_GameObject.GetComponentsInChildren<T>(includeInactive); }
         public void GetComponentsInChildren<T>(bool includeInactive, List<T> results) { m_GameObject.GetComponentsInChildren(includeInactive, results); }
-        public void GetComponentsInChildren<T>(List<T> results) { m_GameObject.GetComponentsInChildren(results); }
         public T GetComponentInParent<T>() { return m_GameObject.GetComponentInParent<T>(); }
 
         internal virtual void DestroyComponent()
@@ -384,9 +357,7 @@ namespace UnityEngine
         public virtual Vector3 localPosition { get { return m_LocalPosition; } set { m_LocalPosition = value; } }
         public Quaternion localRotation { get { return m_LocalRotation; } set { m_LocalRotation = value; } }
         public Vector3 localScale { get { return m_LocalScale; } set { m_LocalScale = value; } }
-        public Vector3 localEulerAngles { set { m_LocalRotation = Quaternion.Euler(value); } }
 
-        public Vector3 lossyScale { get { return m_Parent == null ? m_LocalScale : Vector3.Scale(m_Parent.lossyScale, m_LocalScale); } }
         public Quaternion rotation
         {
             get { return m_Parent == null ? m_LocalRotation : m_Parent.rotation * m_LocalRotation; }
@@ -438,12 +409,6 @@ namespace UnityEngine
             if (p != null) p.m_Children.Add(this);
         }
 
-        public bool IsChildOf(Transform p)
-        {
-            for (Transform t = this; t != null; t = t.m_Parent) if (t == p) return true;
-            return false;
-        }
-
         public Transform Find(string path)
         {
             Transform t = this;
@@ -455,8 +420,6 @@ namespace UnityEngine
             return t;
         }
 
-        public int GetSiblingIndex() { return m_Parent == null ? 0 : m_Parent.m_Children.IndexOf(this); }
-
         public void SetSiblingIndex(int index)
         {
             if (m_Parent == null) return;
@@ -464,17 +427,12 @@ namespace UnityEngine
             m_Parent.m_Children.Insert(Mathf.Clamp(index, 0, m_Parent.m_Children.Count), this);
         }
 
-        public void SetAsLastSibling() { SetSiblingIndex(int.MaxValue); }
-        public void SetAsFirstSibling() { SetSiblingIndex(0); }
     }
 
     /// <summary>A Transform with a rectangle. Anchors are kept, and the rectangle is sizeDelta
     /// around the pivot (the anchors are taken to meet in one point).</summary>
     public class RectTransform : Transform
     {
-        public enum Axis { Horizontal, Vertical }
-        public enum Edge { Left, Right, Top, Bottom }
-
         [SerializeField] Vector2 m_SizeDelta = new Vector2(100, 100);
         [SerializeField] Vector2 m_Pivot = new Vector2(0.5f, 0.5f);
         [SerializeField] Vector2 m_AnchorMin = new Vector2(0.5f, 0.5f);
@@ -492,19 +450,6 @@ namespace UnityEngine
 
         public Rect rect { get { return new Rect(-m_Pivot.x * m_SizeDelta.x, -m_Pivot.y * m_SizeDelta.y, m_SizeDelta.x, m_SizeDelta.y); } }
 
-        public void SetSizeWithCurrentAnchors(Axis axis, float size)
-        {
-            if (axis == Axis.Horizontal) m_SizeDelta.x = size; else m_SizeDelta.y = size;
-        }
-
-        public void GetWorldCorners(Vector3[] corners)
-        {
-            Rect r = rect;
-            corners[0] = TransformPoint(new Vector3(r.xMin, r.yMin));
-            corners[1] = TransformPoint(new Vector3(r.xMin, r.yMax));
-            corners[2] = TransformPoint(new Vector3(r.xMax, r.yMax));
-            corners[3] = TransformPoint(new Vector3(r.xMax, r.yMin));
-        }
     }
 
     public class Behaviour : Component
@@ -578,52 +523,21 @@ namespace UnityEngine
             Engine.s_Behaviours.Remove(this);
         }
 
-        public bool useGUILayout { get; set; }
-
-        public Coroutine StartCoroutine(IEnumerator routine)
-        {
-            var c = new Coroutine { routine = routine, owner = this };
-            Engine.s_Coroutines.Add(c);
-            c.MoveNext();
-            return c;
-        }
-
-        public void StopCoroutine(Coroutine c) { Engine.s_Coroutines.Remove(c); }
-        public void StopAllCoroutines() { Engine.s_Coroutines.RemoveAll(c => c.owner == this); }
-    }
-
-    public class YieldInstruction
-    {
-    }
-
-    public sealed class Coroutine : YieldInstruction
-    {
-        internal IEnumerator routine;
-        internal MonoBehaviour owner;
-
-        internal void MoveNext()
-        {
-            if (!routine.MoveNext()) Engine.s_Coroutines.Remove(this);
-        }
     }
 
     /// <summary>The frame loop of the stand-in: one call to Frame is one frame of the game.</summary>
     public static class Engine
     {
         internal static List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
-        internal static List<Coroutine> s_Coroutines = new List<Coroutine>();
 
         public static void Frame(float deltaTime)
         {
             Time.deltaTime = deltaTime;
             Time.time += deltaTime;
-            Time.frameCount++;
             foreach (var b in s_Behaviours.ToList())
                 if (!b.m_Destroyed && !b.m_Started && b.m_Awoken && b.isActiveAndEnabled) { b.m_Started = true; b.CallLife("Start"); }
             foreach (var b in s_Behaviours.ToList())
                 if (!b.m_Destroyed && b.m_Started && b.isActiveAndEnabled) b.CallLife("Update");
-            foreach (var c in s_Coroutines.ToList())
-                if (c.owner && c.owner.isActiveAndEnabled) c.MoveNext();
             foreach (var b in s_Behaviours.ToList())
                 if (!b.m_Destroyed && b.m_Started && b.isActiveAndEnabled) b.CallLife("LateUpdate");
             Canvas.RenderCanvases();
@@ -642,11 +556,9 @@ namespace UnityEngine
             foreach (var b in s_Behaviours.ToList())
                 if (b.gameObject != null && b.transform != null) Object.Destroy(b.transform.root.gameObject);
             s_Behaviours.Clear();
-            s_Coroutines.Clear();
             Resources.s_Assets.Clear();
             Time.time = 0;
             Time.deltaTime = 0;
-            Time.frameCount = 0;
         }
     }
 
@@ -654,9 +566,5 @@ namespace UnityEngine
     {
         public static float time { get; internal set; }
         public static float deltaTime { get; internal set; }
-        public static float unscaledDeltaTime { get { return deltaTime; } }
-        public static float realtimeSinceStartup { get { return time; } }
-        public static float unscaledTime { get { return time; } }
-        public static int frameCount { get; internal set; }
     }
 }

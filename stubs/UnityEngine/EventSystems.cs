@@ -11,24 +11,12 @@ namespace UnityEngine.EventSystems
         protected bool m_Used;
 
         public virtual void Use() { m_Used = true; }
-        public virtual void Reset() { m_Used = false; }
-        public virtual bool used { get { return m_Used; } }
     }
 
     public class BaseEventData : AbstractEventData
     {
         public BaseEventData(EventSystem eventSystem) { }
 
-        public GameObject selectedObject { get; set; }
-    }
-
-    public enum MoveDirection
-    {
-        Left,
-        Up,
-        Right,
-        Down,
-        None
     }
 
     public class PointerEventData : BaseEventData
@@ -43,23 +31,14 @@ namespace UnityEngine.EventSystems
         public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
 
         public Vector2 position { get; set; }
-        public Vector2 delta { get; set; }
         public Vector2 pressPosition { get; set; }
         public InputButton button { get; set; }
-        public int clickCount { get; set; }
-        public bool dragging { get; set; }
-        public bool eligibleForClick { get; set; }
-        public int pointerId { get; set; }
-        public Camera pressEventCamera { get; set; }
-        public Camera enterEventCamera { get; set; }
     }
 
     public class AxisEventData : BaseEventData
     {
         public AxisEventData(EventSystem eventSystem) : base(eventSystem) { }
 
-        public Vector2 moveVector { get; set; }
-        public MoveDirection moveDir { get; set; }
     }
 
     public enum EventTriggerType

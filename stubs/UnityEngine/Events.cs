@@ -6,7 +6,6 @@ namespace UnityEngine.Events
 {
     public delegate void UnityAction();
     public delegate void UnityAction<T0>(T0 arg0);
-    public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
     public delegate void UnityAction<T0, T1, T2>(T0 arg0, T1 arg1, T2 arg2);
 
     [Serializable]
@@ -16,8 +15,6 @@ namespace UnityEngine.Events
 
         protected void Add(Delegate d) { m_Calls.Add(d); }
         protected void Remove(Delegate d) { m_Calls.Remove(d); }
-        public void RemoveAllListeners() { m_Calls.Clear(); }
-        public int GetListenerCount() { return m_Calls.Count; }
     }
 
     [Serializable]

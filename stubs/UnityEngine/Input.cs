@@ -7,12 +7,7 @@ namespace UnityEngine
 {
     public enum EventType
     {
-        MouseDown = 0,
-        MouseUp = 1,
-        MouseMove = 2,
-        MouseDrag = 3,
         KeyDown = 4,
-        KeyUp = 5,
     }
 
     [Flags]
@@ -21,7 +16,6 @@ namespace UnityEngine
         None = 0,
         Shift = 1,
         Control = 2,
-        Alt = 4,
         Command = 8,
     }
 
@@ -29,7 +23,6 @@ namespace UnityEngine
     {
         None = 0,
         Backspace = 8,
-        Tab = 9,
         Return = 13,
         Escape = 27,
         A = 97,
@@ -38,8 +31,6 @@ namespace UnityEngine
         X = 120,
         Delete = 127,
         KeypadEnter = 271,
-        UpArrow = 273,
-        DownArrow = 274,
         RightArrow = 275,
         LeftArrow = 276,
         Home = 278,
@@ -51,9 +42,7 @@ namespace UnityEngine
         Default = 0,
         ASCIICapable = 1,
         NumbersAndPunctuation = 2,
-        URL = 3,
         NumberPad = 4,
-        PhonePad = 5,
         NamePhonePad = 6,
         EmailAddress = 7,
     }

@@ -23,9 +23,7 @@ namespace UnityEngine
         public static bool operator !=(Vector2 a, Vector2 b) { return !(a == b); }
         public static implicit operator Vector3(Vector2 v) { return new Vector3(v.x, v.y, 0); }
         public static implicit operator Vector2(Vector3 v) { return new Vector2(v.x, v.y); }
-        public static float Distance(Vector2 a, Vector2 b) { return (a - b).magnitude; }
         public static Vector2 Scale(Vector2 a, Vector2 b) { return new Vector2(a.x * b.x, a.y * b.y); }
-        public static Vector2 Lerp(Vector2 a, Vector2 b, float t) { t = Mathf.Clamp01(t); return a + (b - a) * t; }
 
         public override bool Equals(object o) { return o is Vector2 && this == (Vector2)o; }
         public override int GetHashCode() { return x.GetHashCode() ^ (y.GetHashCode() << 2); }
@@ -54,7 +52,6 @@ namespace UnityEngine
         public static bool operator ==(Vector3 a, Vector3 b) { return (a - b).magnitude < 1e-5f; }
         public static bool operator !=(Vector3 a, Vector3 b) { return !(a == b); }
         public static Vector3 Scale(Vector3 a, Vector3 b) { return new Vector3(a.x * b.x, a.y * b.y, a.z * b.z); }
-        public static float Distance(Vector3 a, Vector3 b) { return (a - b).magnitude; }
         public static Vector3 Lerp(Vector3 a, Vector3 b, float t) { t = Mathf.Clamp01(t); return a + (b - a) * t; }
 
         public override bool Equals(object o) { return o is Vector3 && this == (Vector3)o; }
@@ -72,23 +69,6 @@ namespace UnityEngine
         public Quaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
 
         public static Quaternion identity { get { return new Quaternion(0, 0, 0, 1); } }
-
-        public static Quaternion AngleAxis(float angle, Vector3 axis)
-        {
-            float m = axis.magnitude;
-            if (m < 1e-6f) return identity;
-            float half = angle * Mathf.Deg2Rad * 0.5f;
-            float s = (float)Math.Sin(half) / m;
-            return new Quaternion(axis.x * s, axis.y * s, axis.z * s, (float)Math.Cos(half));
-        }
-
-        /// <summary>Rotates around z, then x, then y, as Unity does.</summary>
-        public static Quaternion Euler(float x, float y, float z)
-        {
-            return AngleAxis(y, new Vector3(0, 1, 0)) * AngleAxis(x, new Vector3(1, 0, 0)) * AngleAxis(z, new Vector3(0, 0, 1));
-        }
-
-        public static Quaternion Euler(Vector3 e) { return Euler(e.x, e.y, e.z); }
 
         public static Quaternion operator *(Quaternion a, Quaternion b)
         {
@@ -123,21 +103,8 @@ namespace UnityEngine
 
         public static Color white { get { return new Color(1, 1, 1, 1); } }
         public static Color black { get { return new Color(0, 0, 0, 1); } }
-        public static Color red { get { return new Color(1, 0, 0, 1); } }
-        public static Color green { get { return new Color(0, 1, 0, 1); } }
-        public static Color blue { get { return new Color(0, 0, 1, 1); } }
-        public static Color gray { get { return new Color(0.5f, 0.5f, 0.5f, 1); } }
-        public static Color clear { get { return new Color(0, 0, 0, 0); } }
-
-        public static Color operator *(Color x, Color y) { return new Color(x.r * y.r, x.g * y.g, x.b * y.b, x.a * y.a); }
-        public static Color operator *(Color x, float d) { return new Color(x.r * d, x.g * d, x.b * d, x.a * d); }
         public static bool operator ==(Color x, Color y) { return x.r == y.r && x.g == y.g && x.b == y.b && x.a == y.a; }
         public static bool operator !=(Color x, Color y) { return !(x == y); }
-        public static Color Lerp(Color x, Color y, float t)
-        {
-            t = Mathf.Clamp01(t);
-            return new Color(x.r + (y.r - x.r) * t, x.g + (y.g - x.g) * t, x.b + (y.b - x.b) * t, x.a + (y.a - x.a) * t);
-        }
 
         public override bool Equals(object o) { return o is Color && this == (Color)o; }
         public override int GetHashCode() { return r.GetHashCode() ^ g.GetHashCode() ^ b.GetHashCode() ^ a.GetHashCode(); }
@@ -158,10 +125,6 @@ namespace UnityEngine
         public float xMax { get { return x + width; } }
         public float yMax { get { return y + height; } }
         public Vector2 size { get { return new Vector2(width, height); } }
-        public Vector2 center { get { return new Vector2(x + width / 2, y + height / 2); } }
-        public Vector2 position { get { return new Vector2(x, y); } }
-
-        public bool Contains(Vector2 p) { return p.x >= xMin && p.x < xMax && p.y >= yMin && p.y < yMax; }
 
         public static bool operator ==(Rect a, Rect b) { return a.x == b.x && a.y == b.y && a.width == b.width && a.height == b.height; }
         public static bool operator !=(Rect a, Rect b) { return !(a == b); }
@@ -173,12 +136,10 @@ namespace UnityEngine
     {
         public const float PI = (float)Math.PI;
         public const float Deg2Rad = PI / 180f;
-        public const float Rad2Deg = 180f / PI;
 
         public static int FloorToInt(float f) { return (int)Math.Floor(f); }
         public static int CeilToInt(float f) { return (int)Math.Ceiling(f); }
         public static int RoundToInt(float f) { return (int)Math.Round(f); }
-        public static float Abs(float f) { return Math.Abs(f); }
         public static float Min(float a, float b) { return Math.Min(a, b); }
         public static float Max(float a, float b) { return Math.Max(a, b); }
         public static int Min(int a, int b) { return Math.Min(a, b); }
@@ -189,6 +150,5 @@ namespace UnityEngine
         public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
         public static float Sin(float f) { return (float)Math.Sin(f); }
         public static float Cos(float f) { return (float)Math.Cos(f); }
-        public static bool Approximately(float a, float b) { return Math.Abs(a - b) < 1e-5f; }
     }
 }

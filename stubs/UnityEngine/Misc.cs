@@ -61,11 +61,8 @@ namespace UnityEngine
     public static class Debug
     {
         public static void Log(object message) { Console.WriteLine(message); }
-        public static void LogWarning(object message) { Console.WriteLine("Warning: " + message); }
         public static void LogError(object message) { Console.Error.WriteLine("Error: " + message); }
         public static void LogException(Exception e) { Console.Error.WriteLine("Exception: " + e); }
-        public static void LogFormat(string format, params object[] args) { Log(string.Format(format, args)); }
-        public static void LogErrorFormat(string format, params object[] args) { LogError(string.Format(format, args)); }
     }
 
     public enum NetworkReachability
@@ -75,11 +72,6 @@ namespace UnityEngine
         ReachableViaLocalAreaNetwork
     }
 
-    public enum RuntimePlatform
-    {
-        LinuxPlayer = 13
-    }
-
     public static class Application
     {
         public static NetworkReachability internetReachability
@@ -87,9 +79,6 @@ namespace UnityEngine
             get { return NetworkInterface.GetIsNetworkAvailable() ? NetworkReachability.ReachableViaLocalAreaNetwork : NetworkReachability.NotReachable; }
         }
 
-        public static bool isEditor { get { return false; } }
-        public static bool isPlaying { get { return true; } }
-        public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
     }
 
     /// <summary>Answers from this machine.</summary>
@@ -131,18 +120,16 @@ namespace UnityEngine
     {
         public Texture2D(int width, int height) { this.width = width; this.height = height; }
 
-        public static Texture2D whiteTexture { get { return new Texture2D(4, 4) { name = "UnityWhite" }; } }
     }
 
     public class Sprite : Object
     {
         public Texture2D texture { get; private set; }
         public Rect rect { get; private set; }
-        public Vector2 pivot { get; private set; }
 
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
         {
-            return new Sprite { texture = texture, rect = rect, pivot = pivot, name = texture != null ? texture.name : "" };
+            return new Sprite { texture = texture, rect = rect, name = texture != null ? texture.name : "" };
         }
     }
 
@@ -192,9 +179,6 @@ namespace UnityEngine
 
     public sealed class CanvasGroup : Behaviour
     {
-        public float alpha = 1;
-        public bool interactable = true;
-        public bool blocksRaycasts = true;
     }
 
     public sealed class AudioClip : Object
@@ -209,25 +193,11 @@ namespace UnityEngine
         public void PlayOneShot(AudioClip clip) { if (clip != null) played.Add(clip); }
     }
 
-    public class Camera : Behaviour
-    {
-    }
-
-    public enum RenderMode
-    {
-        ScreenSpaceOverlay,
-        ScreenSpaceCamera,
-        WorldSpace
-    }
-
     public sealed class Canvas : Behaviour
     {
         public delegate void WillRenderCanvases();
 
         public static event WillRenderCanvases willRenderCanvases;
-
-        public RenderMode renderMode;
-        public int sortingOrder;
 
         internal static void RenderCanvases()
         {

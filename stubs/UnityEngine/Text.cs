@@ -44,12 +44,8 @@ namespace UnityEngine
     {
         public Color color;
         public int fontSize;
-        public float lineSpacing;
         public bool richText;
-        public float scaleFactor;
-        public FontStyle fontStyle;
         public TextAnchor textAnchor;
-        public VerticalWrapMode verticalOverflow;
         public HorizontalWrapMode horizontalOverflow;
         public Vector2 generationExtents;
         public Vector2 pivot;
@@ -60,7 +56,6 @@ namespace UnityEngine
         public int startCharIdx;
         public int height;
         public float topY;
-        public float leading;
     }
 
     /// <summary>Every character gets a quad of four vertices (rich-text tags too, with no width);
@@ -216,9 +211,7 @@ namespace UnityEngine.UI
         [SerializeField] FontStyle m_FontStyle = FontStyle.Normal;
         [SerializeField] TextAnchor m_Alignment = TextAnchor.UpperLeft;
         [SerializeField] bool m_RichText = true;
-        [SerializeField] float m_LineSpacing = 1;
         [SerializeField] HorizontalWrapMode m_HorizontalOverflow = HorizontalWrapMode.Wrap;
-        [SerializeField] VerticalWrapMode m_VerticalOverflow = VerticalWrapMode.Truncate;
         TextGenerator m_TextCache;
         TextGenerator m_TextCacheForLayout;
 
@@ -231,19 +224,10 @@ namespace UnityEngine.UI
         public int fontSize { get { return m_FontSize; } set { if (m_FontSize == value) return; m_FontSize = value; SetVerticesDirty(); } }
         public FontStyle fontStyle { get { return m_FontStyle; } set { m_FontStyle = value; SetVerticesDirty(); } }
         public TextAnchor alignment { get { return m_Alignment; } set { m_Alignment = value; SetVerticesDirty(); } }
-        public bool supportRichText { get { return m_RichText; } set { m_RichText = value; SetVerticesDirty(); } }
-        public float lineSpacing { get { return m_LineSpacing; } set { m_LineSpacing = value; SetVerticesDirty(); } }
-        public HorizontalWrapMode horizontalOverflow { get { return m_HorizontalOverflow; } set { m_HorizontalOverflow = value; SetVerticesDirty(); } }
-        public VerticalWrapMode verticalOverflow { get { return m_VerticalOverflow; } set { m_VerticalOverflow = value; SetVerticesDirty(); } }
         public float pixelsPerUnit { get { return 1; } }
 
         public TextGenerator cachedTextGenerator { get { return m_TextCache ?? (m_TextCache = new TextGenerator()); } }
         public TextGenerator cachedTextGeneratorForLayout { get { return m_TextCacheForLayout ?? (m_TextCacheForLayout = new TextGenerator()); } }
-
-        public virtual float preferredWidth
-        {
-            get { return cachedTextGeneratorForLayout.GetPreferredWidth(m_Text, GetGenerationSettings(Vector2.zero)) / pixelsPerUnit; }
-        }
 
         public virtual float preferredHeight
         {
@@ -256,12 +240,8 @@ namespace UnityEngine.UI
             {
                 color = color,
                 fontSize = m_FontSize,
-                lineSpacing = m_LineSpacing,
                 richText = m_RichText,
-                scaleFactor = 1,
-                fontStyle = m_FontStyle,
                 textAnchor = m_Alignment,
-                verticalOverflow = m_VerticalOverflow,
                 horizontalOverflow = m_HorizontalOverflow,
                 generationExtents = extents,
                 pivot = rectTransform.pivot

@@ -87,11 +87,6 @@ namespace UnityEngine.UI
             if (!s_Dirty.Contains(element)) s_Dirty.Add(element);
         }
 
-        public static void RegisterCanvasElementForLayoutRebuild(ICanvasElement element)
-        {
-            RegisterCanvasElementForGraphicRebuild(element);
-        }
-
         static void PerformUpdate()
         {
             var list = s_Dirty.ToList();
@@ -117,7 +112,6 @@ namespace UnityEngine.UI
         readonly List<int> m_Indices = new List<int>();
 
         public int currentVertCount { get { return m_Verts.Count; } }
-        public int currentIndexCount { get { return m_Indices.Count; } }
 
         public void Clear() { m_Verts.Clear(); m_Indices.Clear(); }
 
@@ -145,17 +139,6 @@ namespace UnityEngine.UI
             AddTriangle(start + 2, start + 3, start);
         }
 
-        public void GetUIVertexStream(List<UIVertex> stream)
-        {
-            stream.Clear();
-            stream.AddRange(m_Indices.Select(i => m_Verts[i]));
-        }
-
-        public void AddUIVertexTriangleStream(List<UIVertex> stream)
-        {
-            foreach (var v in stream) { m_Indices.Add(m_Verts.Count); m_Verts.Add(v); }
-        }
-
         internal void FillRenderer(CanvasRenderer r)
         {
             r.Clear();
@@ -172,7 +155,6 @@ namespace UnityEngine.UI
 
         [SerializeField] protected Material m_Material;
         [SerializeField] Color m_Color = Color.white;
-        [SerializeField] bool m_RaycastTarget = true;
         CanvasRenderer m_CanvasRenderer;
 
         public static Material defaultGraphicMaterial
@@ -187,10 +169,8 @@ namespace UnityEngine.UI
             set { if (m_Material == value) return; m_Material = value; SetMaterialDirty(); }
         }
 
-        public virtual Material materialForRendering { get { return material; } }
         public virtual Texture mainTexture { get { return null; } }
         public virtual Color color { get { return m_Color; } set { if (m_Color == value) return; m_Color = value; SetVerticesDirty(); } }
-        public virtual bool raycastTarget { get { return m_RaycastTarget; } set { m_RaycastTarget = value; } }
         public RectTransform rectTransform { get { return transform as RectTransform; } }
 
         public CanvasRenderer canvasRenderer
@@ -206,17 +186,15 @@ namespace UnityEngine.UI
             }
         }
 
-        public virtual void SetAllDirty()
-        {
-            SetLayoutDirty();
-            SetVerticesDirty();
-            SetMaterialDirty();
-        }
-
-        public virtual void SetLayoutDirty() { }
 
         bool m_VertsDirty;
         bool m_MaterialDirty;
+
+        public virtual void SetAllDirty()
+        {
+            SetVerticesDirty();
+            SetMaterialDirty();
+        }
 
         public virtual void SetVerticesDirty()
         {
@@ -265,7 +243,7 @@ namespace UnityEngine.UI
 
         protected virtual void UpdateMaterial()
         {
-            canvasRenderer.material = materialForRendering;
+            canvasRenderer.material = material;
             canvasRenderer.texture = mainTexture;
         }
 
@@ -286,34 +264,23 @@ namespace UnityEngine.UI
 
         public virtual void SetNativeSize() { }
 
-        public virtual void CrossFadeColor(Color targetColor, float duration, bool ignoreTimeScale, bool useAlpha) { color = targetColor; }
     }
 
     public abstract class MaskableGraphic : Graphic
     {
-        [SerializeField] bool m_Maskable = true;
-
-        public bool maskable { get { return m_Maskable; } set { m_Maskable = value; } }
     }
 
-    public class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler,
-        ISelectHandler, IDeselectHandler, IMoveHandler
+    public class Selectable : UIBehaviour, IPointerDownHandler, ISelectHandler, IDeselectHandler
     {
         [SerializeField] bool m_Interactable = true;
-        [SerializeField] Graphic m_TargetGraphic;
 
         public bool interactable { get { return m_Interactable; } set { m_Interactable = value; } }
-        public Graphic targetGraphic { get { return m_TargetGraphic; } set { m_TargetGraphic = value; } }
 
         public virtual bool IsInteractable() { return m_Interactable; }
 
         public virtual void OnPointerDown(PointerEventData eventData) { }
-        public virtual void OnPointerUp(PointerEventData eventData) { }
-        public virtual void OnPointerEnter(PointerEventData eventData) { }
-        public virtual void OnPointerExit(PointerEventData eventData) { }
         public virtual void OnSelect(BaseEventData eventData) { }
         public virtual void OnDeselect(BaseEventData eventData) { }
-        public virtual void OnMove(AxisEventData eventData) { }
     }
 
     public class Button : Selectable, IPointerClickHandler
@@ -335,17 +302,14 @@ namespace UnityEngine.UI
 
     public class Slider : Selectable
     {
-        public float value;
     }
 
     public class Scrollbar : Selectable
     {
-        public float value;
     }
 
     public class InputField : Selectable
     {
-        public string text = "";
     }
 
     public class Mask : UIBehaviour
@@ -354,17 +318,10 @@ namespace UnityEngine.UI
 
     public class Toggle : Selectable
     {
-        [SerializeField] bool m_IsOn;
-
-        public ToggleGroup group;
-        public bool isOn { get { return m_IsOn; } set { m_IsOn = value; } }
     }
 
     public class ToggleGroup : UIBehaviour
     {
-        [SerializeField] bool m_AllowSwitchOff;
-
-        public bool allowSwitchOff { get { return m_AllowSwitchOff; } set { m_AllowSwitchOff = value; } }
     }
 
     public class RawImage : MaskableGraphic
