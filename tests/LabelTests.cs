@@ -33,6 +33,17 @@ public class LabelTests : LuaTest
     }
 
     [Fact]
+    public void InlineLabelKeepsItsOwnOutline()
+    {
+        Run("label.muchText = '[so=1][oc=ff0000][os=2][lbl=A][reset=all]b[lbl=B]'");
+        var inline = label.GetComponentsInChildren<YRichLabel>();
+        Assert.Equal(YLabel.OutlineStyle.OutLine8, inline[0].outlineStyle);
+        Assert.Equal(new Color(1, 0, 0, 1), inline[0].outlineEffectColor);
+        Assert.Equal(new Vector2(2, 2), inline[0].outlineEffectDistance);
+        Assert.Equal(YLabel.OutlineStyle.None, inline[1].outlineStyle);
+    }
+
+    [Fact]
     public void PopulateCallbackAndClear()
     {
         Run(@"

@@ -416,7 +416,7 @@ namespace UnityEngine.UI
                 label.fontSize = markInfo.size;
                 label.normalColor = markInfo.color;
                 label.shwoOutline = markInfo.showOutline;
-                if (this._ShowOutline)
+                if (markInfo.showOutline)
                 {
                     label.outlineEffectDistance = new Vector2(markInfo.outlineSize, markInfo.outlineSize);
                     label.outlineEffectColor = markInfo.outlineColor;
