@@ -81,4 +81,38 @@ public class InputFieldTests : LuaTest
         Assert.Equal("heyhey", input.text);
         Assert.Equal("heyhey", label.text);
     }
+
+    [Fact]
+    public void ValidationRulesFilterTheText()
+    {
+        input.contentType = YInputField.ContentType.DecimalNumber;
+        input.text = "-1.5.2x";
+        Assert.Equal("-1.52", input.text);
+        input.contentType = YInputField.ContentType.Name;
+        input.text = " john  o'neil's";
+        Assert.Equal("John O'neils", input.text);
+        input.contentType = YInputField.ContentType.EmailAddress;
+        input.text = "a..b@@c d.e";
+        Assert.Equal("a.b@cd.e", input.text);
+        input.contentType = YInputField.ContentType.Standard;
+        input.onValidateInput = (t, i, c) => char.ToUpperInvariant(c);
+        input.text = "abc";
+        Assert.Equal("ABC", input.text);
+    }
+
+    [Fact]
+    public void DragSelectsBetweenCharacters()
+    {
+        ((RectTransform)label.transform).sizeDelta = new Vector2(200, 20);
+        label.fontSize = 20;
+        input.text = "abcdef";
+        input.ActivateInputField();
+        var drag = new UnityEngine.EventSystems.PointerEventData(null) { pressPosition = new Vector2(-88, 0), position = new Vector2(-58, 0) };
+        input.OnBeginDrag(drag);
+        Assert.Equal(1, input.selectionAnchorPosition);
+        Assert.Equal(4, input.selectionFocusPosition);
+        drag.position = new Vector2(90, 0);
+        input.OnDrag(drag);
+        Assert.Equal(6, input.selectionFocusPosition);
+    }
 }
