@@ -1,22 +1,8 @@
-// Stand-in for the LZMA SDK's SevenZip.CoderPropID, the one type of that SDK that the firstpass file names.
+// Stand-in for the LZMA SDK's SevenZip.CoderPropID, the one type of that SDK that the firstpass
+// file names; none of its members is called.
 namespace SevenZip
 {
     public enum CoderPropID
     {
-        DefaultProp = 0,
-        DictionarySize,
-        UsedMemorySize,
-        Order,
-        BlockSize,
-        PosStateBits,
-        LitContextBits,
-        LitPosBits,
-        NumFastBytes,
-        MatchFinder,
-        MatchFinderCycles,
-        NumPasses,
-        Algorithm,
-        NumThreads,
-        EndMarker
     }
 }

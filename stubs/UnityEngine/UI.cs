@@ -1,4 +1,5 @@
-// Stand-in for Unity's UI: Graphic, MaskableGraphic, the CanvasRenderer that keeps what a graphic
+// Stand-in for Unity's UI: Graphic, MaskableGraphic, Selectable, Button, Toggle, ToggleGroup,
+// Slider, Scrollbar, InputField, Mask, Image, RawImage, the CanvasRenderer that keeps what a graphic
 // filled, VertexHelper and UIVertex, and the canvas rebuild of dirty elements once a frame.
 using System;
 using System.Collections.Generic;
