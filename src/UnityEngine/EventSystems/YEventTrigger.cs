@@ -28,7 +28,7 @@ namespace UnityEngine.EventSystems
 
         List<YEntry> _Triggers = new List<YEntry>();
 
-        public new List<YEntry> triggers
+        public List<YEntry> triggers
         {
             get { return _Triggers; }
             set { _Triggers = value; }
