@@ -538,8 +538,6 @@ namespace UnityEngine
                 if (!b.m_Destroyed && !b.m_Started && b.m_Awoken && b.isActiveAndEnabled) { b.m_Started = true; b.CallLife("Start"); }
             foreach (var b in s_Behaviours.ToList())
                 if (!b.m_Destroyed && b.m_Started && b.isActiveAndEnabled) b.CallLife("Update");
-            foreach (var b in s_Behaviours.ToList())
-                if (!b.m_Destroyed && b.m_Started && b.isActiveAndEnabled) b.CallLife("LateUpdate");
             Canvas.RenderCanvases();
         }
 
