@@ -44,6 +44,32 @@ public class LabelTests : LuaTest
     }
 
     [Fact]
+    public void LabelStandsOnTheLineItWrapsTo()
+    {
+        Run("label.muchText = string.rep('x', 20) .. '[lbl=VIP]'");
+        Frames(1f / 30f);
+        Assert.Equal(2.0, Run("return label.lineCount"));
+        Assert.Equal(new Vector2(-80, 0), label.GetComponentInChildren<YRichLabel>().rectTransform.anchoredPosition);
+    }
+
+    [Theory]
+    [InlineData(TextAnchor.LowerLeft, 0, -5, -10)]
+    [InlineData(TextAnchor.UpperLeft, 10, 5, 0)]
+    [InlineData(TextAnchor.MiddleLeft, 0, -5, -10)]
+    public void TallLabelMovesTheLinesAroundIt(TextAnchor alignment, float above, float labelLine, float below)
+    {
+        label.alignment = alignment;
+        Run("label.muchText = string.rep('x', 20) .. '[size=30][lbl=VIP][reset=size]' .. string.rep('y', 20)");
+        Frames(1f / 30f);
+        var drawn = label.canvasRenderer.vertices;
+        var laidOut = label.cachedTextGenerator.verts;
+        Assert.Equal("3 10.0", Run("return label.lineCount .. ' ' .. label.totalOffset"));
+        Assert.Equal(above, drawn[0].position.y - laidOut[0].position.y);
+        Assert.Equal(labelLine, label.GetComponentInChildren<YRichLabel>().rectTransform.anchoredPosition.y);
+        Assert.Equal(below, drawn[drawn.Count - 1].position.y - laidOut[drawn.Count - 1].position.y);
+    }
+
+    [Fact]
     public void PopulateCallbackAndClear()
     {
         Run(@"

@@ -224,11 +224,11 @@ namespace UnityEngine.UI
                     {
                         _MuchLabelLines.Add(j);
                         float extraHeight = _MuchLabelInfoList[index].sizeDelta.y - _BlankHeightLabelList[index];
-                        // Only the first label found on a line adds an entry here; later labels on
-                        // the same line add no height. Extra height is the label height beyond one
-                        // blank's height, clamped at 0: a label 30 high over blanks 24 high gives
-                        // 6.
-                        _ExtraHeightLabelList.Add(extraHeight > 0 ? extraHeight : 0);
+                        // Only the first label found on a line sets that line's entry here; later
+                        // labels on the same line add no height. Extra height is the label height
+                        // beyond one blank's height, clamped at 0: a label 30 high over blanks 24
+                        // high gives 6.
+                        _ExtraHeightLabelList[j] = extraHeight > 0 ? extraHeight : 0;
                     }
                 }
             }
@@ -260,6 +260,7 @@ namespace UnityEngine.UI
                 }
 
                 _Lines.Add(lineInfo);
+                _ExtraHeightLabelList.Add(0);
             }
 
             for (var index = 0; index < _MuchLabelInfoList.Count; index++)
