@@ -83,6 +83,19 @@ public class InputFieldTests : LuaTest
     }
 
     [Fact]
+    public void ReturnEndsTheEditOnce()
+    {
+        Run(@"
+            input:EndEditHandle({}, function(t, s, n) print('end', s, n) end)
+            input:DisSelectHandle({}, function(t, a) print('deselect') end)
+            input:ActivateInputField()");
+        Type("abc");
+        input.ProcessEvent(Key(KeyCode.Return, '\n'));
+        input.OnDeselect(null);
+        Assert.Equal("end\tabc\t3\ndeselect\n", printed);
+    }
+
+    [Fact]
     public void ValidationRulesFilterTheText()
     {
         input.contentType = YInputField.ContentType.DecimalNumber;

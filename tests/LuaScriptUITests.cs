@@ -24,6 +24,22 @@ public class LuaScriptUITests : LuaTest
     }
 
     [Fact]
+    public void PauseMakesUpNoMissedUpdates()
+    {
+        lua["ui"] = new GameObject("ui").AddComponent<YLuaScriptUI>();
+        Run(@"
+            updates = 0
+            ui.luaScript = {Update = function() updates = updates + 1 end}
+            ui.frequency = 10");
+        Frames(1f);
+        Run("ui.pause = true");
+        Frames(0.5f);
+        Run("ui.pause = false");
+        Frames(0.5f);
+        Assert.Equal(15.0, Run("return updates"));
+    }
+
+    [Fact]
     public void LoadsTheNamedModule()
     {
         string dir = Directory.CreateTempSubdirectory().FullName;

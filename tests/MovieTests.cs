@@ -37,6 +37,33 @@ public class MovieTests : LuaTest
     }
 
     [Fact]
+    public void PlayBeforeTheFirstFrameGoesOn()
+    {
+        Movie(file);
+        Run("movie.autoPlay = false; movie:Play(true)");
+        Frames(1f / 30f);
+        Assert.True((bool)Run("return movie.playing"));
+        File.Delete(file);
+    }
+
+    [Fact]
+    public void PlayOpensANewVideo()
+    {
+        Movie(file);
+        string other = file + ".other.mp4";
+        File.WriteAllBytes(other, new byte[16]);
+        MediaPlayer.AddVideo(other, 640, 360, 2);
+        lua["other"] = other;
+        Frames(1f / 30f);
+        Run("movie.video = other; movie:Play(true)");
+        Assert.Equal(640.0, Run("return movie.videoWidth"));
+        Run("movie.video = other .. '.missing'; movie:Play(true)");
+        Assert.Equal("false 0", Run("return tostring(movie.playing) .. ' ' .. movie.videoWidth"));
+        File.Delete(other);
+        File.Delete(file);
+    }
+
+    [Fact]
     public void MissingFileDoesNotPlay()
     {
         Movie(file + ".missing");

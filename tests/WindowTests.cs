@@ -61,6 +61,17 @@ public class WindowTests : LuaTest
     }
 
     [Fact]
+    public void BindGuisGivesEachChildsOwnWidget()
+    {
+        Run(@"
+            local _, bound = window:BindGuis({'FrameTV', 'Trigger', 'Wrapper'})
+            print(bound[1] == select(2, window:GetUI(UnityEngine.UI.YFrameTV, 'FrameTV')),
+                bound[2] == select(2, window:GetUI(UnityEngine.EventSystems.YEventTrigger, 'Trigger')),
+                bound[3] == select(2, window:GetUI(ZALBENO.ImageWrapper, 'Wrapper')))");
+        Assert.Equal("true\ttrue\ttrue\n", printed);
+    }
+
+    [Fact]
     public void ImagesReportLoaded()
     {
         lua["id"] = new ResID(42);

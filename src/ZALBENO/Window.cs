@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using SLua;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 namespace ZALBENO
@@ -25,10 +26,11 @@ namespace ZALBENO
         static readonly Type[] s_WidgetTypes =
         {
             typeof(YButton), typeof(YInputField), typeof(YDropList), typeof(YToggle), typeof(YToggleGroup),
-            typeof(YMuchLabel), typeof(YRichLabel), typeof(YTouchableLabel), typeof(YLabel), typeof(YTouchableImage),
-            typeof(YImage), typeof(UVImage), typeof(YTouchableGraphic), typeof(Empty4Raycast), typeof(YFrameTV),
+            typeof(YMuchLabel), typeof(YRichLabel), typeof(YTouchableLabel), typeof(YLabel), typeof(YFrameTV),
+            typeof(YTouchableImage), typeof(YImage), typeof(UVImage), typeof(YTouchableGraphic), typeof(Empty4Raycast),
             typeof(YMovie), typeof(YGridLayoutGroup), typeof(YNeonRolling), typeof(ImgScroll), typeof(Flip2D),
-            typeof(YBoneAnimation), typeof(YLuaScriptUI), typeof(YScrollList), typeof(YScrollView),
+            typeof(YBoneAnimation), typeof(YLuaScriptUI), typeof(YScrollList), typeof(YScrollView), typeof(YEventTrigger),
+            typeof(ImageWrapper),
         };
 
         public bool m_IsFullScreen;

@@ -53,7 +53,7 @@ namespace ZALBENO
             {
                 if (_NextUpdate >= 0 && Time.time < _NextUpdate - 0.0001f)
                     return;
-                _NextUpdate = (_NextUpdate < 0 ? Time.time : _NextUpdate) + 1 / _Frequency;
+                _NextUpdate = (_NextUpdate < 0 || Time.time >= _NextUpdate + 1 / _Frequency ? Time.time : _NextUpdate) + 1 / _Frequency;
             }
             _LuaScript.invoke("Update", _LuaScript);
         }

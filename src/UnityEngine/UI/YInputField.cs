@@ -462,9 +462,9 @@ namespace UnityEngine.UI
                     }
                     if (_LineType == LineType.SingleLine && _ReturnHandler != null)
                         _ReturnHandler(_ReturnTable, this);
-                    Submit();
-                    _Focused = false;
-                    UpdateLabel();
+                    if (_SubmitHandler != null)
+                        _SubmitHandler(_SubmitTable, this, _Text);
+                    DeactivateInputField();
                     return;
             }
             if (ctrl)

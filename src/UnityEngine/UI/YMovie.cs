@@ -20,6 +20,7 @@ namespace UnityEngine.UI
         [SerializeField] bool _Mute;
         [SerializeField] bool _DebugInEditor;
         MediaPlayer _Player;
+        string _OpenedVideo;
         RawImage _RawImage;
         LuaTable _LuaTable;
         Action<LuaTable, YMovie, LuaTable> _LuaPlayOver;
@@ -100,8 +101,8 @@ namespace UnityEngine.UI
 
         void Start()
         {
-            if (_AutoLoad && !string.IsNullOrEmpty(_Video))
-                player.OpenVideoFromFile(FileLocation.AbsolutePathOrURL, _Video, _AutoPlay);
+            if (_AutoLoad && !string.IsNullOrEmpty(_Video) && !player.Control.CanPlay())
+                player.OpenVideoFromFile(FileLocation.AbsolutePathOrURL, _OpenedVideo = _Video, _AutoPlay);
         }
 
         void Update()
@@ -122,12 +123,12 @@ namespace UnityEngine.UI
         }
 
         /// <summary>
-        /// Starts the video, opening it first when it is not open; rewind starts it from the
-        /// beginning.
+        /// Starts the video, opening it first when it is not open or video names another file;
+        /// rewind starts it from the beginning.
         /// </summary>
         public void Play(bool rewind)
         {
-            if (!player.Control.CanPlay() && !player.OpenVideoFromFile(FileLocation.AbsolutePathOrURL, _Video, false))
+            if ((!player.Control.CanPlay() || _OpenedVideo != _Video) && !player.OpenVideoFromFile(FileLocation.AbsolutePathOrURL, _OpenedVideo = _Video, false))
                 return;
             if (rewind)
                 player.Rewind(false);
