@@ -34,6 +34,9 @@ public class BasicWidgetTests : LuaTest
         Assert.Equal(-50f, a.transform.localPosition.x, 3);
         Assert.Equal(50f, b.transform.localPosition.x, 3);
         Assert.False((bool)Run("return scroll.isMoveOver"));
+        Frames(0.5f);
+        Assert.Equal(-125f, a.transform.localPosition.x, 3);
+        Assert.Equal(-25f, b.transform.localPosition.x, 3);
     }
 
     [Fact]

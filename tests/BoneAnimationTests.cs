@@ -26,10 +26,12 @@ public class BoneAnimationTests : LuaTest
         prefab.transform.localScale = new Vector3(2, 2, 1);
         Resources.Add("500", prefab);
         var bone = Bone(500);
+        bone.transform.localPosition = new Vector3(30, 40, 0);
         Frames(1f / 30f);
         Assert.True(bone.IsLoadComlpete());
         var copy = bone.transform.GetChild(0);
         Assert.Equal(new Vector3(1, 1, 1), copy.localScale);
+        Assert.Equal(Vector3.zero, copy.localPosition);
         Assert.Equal(24f, bone.frameRate);
         var armature = copy.GetComponent<UnityArmatureComponent>();
         bone.actor = 1;

@@ -20,7 +20,7 @@ public class CoreTests : LuaTest
             print(select(2, H.GetByteLength_s('ab""中文')), select(2, H.GetByteLength_s(string.rep('中', 14))))
             print(select(2, H.Color_s('', H.RED)) == '', select(2, H.Size_s('hi', 0)) == '', H.TU_YELLOW)");
         Assert.Equal("<color=#ff0000>hi</color>\n<color=#00ff00>\n<color=#ff7f00>hi</color>\n00ffff\n"
-            + "<size=20>hi</size>\t<i>hi</i>\t<b>hi</b>\n5\t28\ntrue\ttrue\t#FAECB0\n", printed);
+            + "<size=20>hi</size>\t<i>hi</i>\t<b>hi</b>\n5\t15\ntrue\ttrue\t#FAECB0\n", printed);
     }
 
     [Fact]

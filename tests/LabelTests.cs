@@ -30,6 +30,12 @@ public class LabelTests : LuaTest
         Assert.Equal(new Vector2(30, 20), inline[0].rectTransform.sizeDelta);
         Assert.Equal("2 50.0", Run("return label.lineCount .. ' ' .. label.preferredHeight"));
         Assert.Equal("<size=18><color=#ffffff>x</color></size>", Run("return select(2, UnityEngine.UI.YMuchLabel.Wrap2Html_s(ZALBENO.UYFont.defaultFont, 'x'))"));
+
+        var plain = new GameObject("plain", typeof(RectTransform));
+        plain.SetActive(false);
+        plain.AddComponent<YMuchLabel>().text = "kept";
+        plain.SetActive(true);
+        Assert.Equal("kept", plain.GetComponent<YMuchLabel>().text);
     }
 
     [Fact]
@@ -49,12 +55,12 @@ public class LabelTests : LuaTest
         Run("label.muchText = string.rep('x', 20) .. '[lbl=VIP]'");
         Frames(1f / 30f);
         Assert.Equal(2.0, Run("return label.lineCount"));
-        Assert.Equal(new Vector2(-80, 0), label.GetComponentInChildren<YRichLabel>().rectTransform.anchoredPosition);
+        Assert.Equal(new Vector2(-80, 20), label.GetComponentInChildren<YRichLabel>().rectTransform.anchoredPosition);
     }
 
     [Theory]
-    [InlineData(TextAnchor.LowerLeft, 0, -5, -10)]
-    [InlineData(TextAnchor.UpperLeft, 10, 5, 0)]
+    [InlineData(TextAnchor.LowerLeft, 0, -25, -10)]
+    [InlineData(TextAnchor.UpperLeft, 10, 25, 0)]
     [InlineData(TextAnchor.MiddleLeft, 0, -5, -10)]
     public void TallLabelMovesTheLinesAroundIt(TextAnchor alignment, float above, float labelLine, float below)
     {

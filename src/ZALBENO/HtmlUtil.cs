@@ -159,12 +159,13 @@ namespace ZALBENO
     public static int GetByteLength( string inputString ,int constNum = 3)
     {
         int nLen = 0;
+        int nIndex = 0;
         
         while (true)
         {
-            // Returns a prefix each time the running width passes 40 units and moves nLen to where
-            // it stopped; null means the rest fits.
-            string nLen1 = GetSpecifyLenStr(inputString, ref nLen , constNum);
+            // Returns a prefix each time the running width passes 40 units and moves nIndex to
+            // where it stopped; null means the rest fits.
+            string nLen1 = GetSpecifyLenStr(inputString, ref nIndex , constNum);
             if (string.IsNullOrEmpty(nLen1)) 
             {
                 // Adds the full string length on top of the break count, so the result counts
@@ -195,7 +196,7 @@ namespace ZALBENO
         { 
             string tmpc = content2.Substring(n, 1); 
 
-        if (HtmlUtil.IsSingleByteChar(tmpc))
+        if (HtmlUtil.IsSingleByteChar(tmpc) && tmpc != "\n")
         {  // 如果是半角
             nLenTemp = 1;
         }

@@ -29,6 +29,9 @@ namespace ZALBENO
         // 是否是最开始的位置
         public bool isPreFirst = true;
 
+        // When the shared step distance last changed; images that finish a step together share it.
+        private float _StepTime = -1;
+
         /// <summary>
         /// Returns the position half a width further on in the scroll direction; while scrolling,
         /// three half widths unless isPreFirst is set.
@@ -129,9 +132,13 @@ namespace ZALBENO
             }
 
 
-            // Toggled on every further step, so the next step's distance alternates between one
-            // and three half widths.
-            isPreFirst = !isPreFirst;
+            // Toggled once for each further step, however many images finish it in the same frame,
+            // so every image's next step alternates between one and three half widths.
+            if (_StepTime != Time.time)
+            {
+                _StepTime = Time.time;
+                isPreFirst = !isPreFirst;
+            }
 
 
             Vector3 gpos = ManageImg((GameObject)v);

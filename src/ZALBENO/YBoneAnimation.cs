@@ -140,7 +140,7 @@ namespace ZALBENO
             // leaves armatureComponent null, so IsLoadComlpete stays false.
             if (this.IsDestroyed() || res == null) return;
             GameObject heroAnimate = UIUtil.Instantiate(res as GameObject);
-            heroAnimate.transform.SetParent(this.transform);
+            heroAnimate.transform.SetParent(this.transform, false);
             Vector3 tempScale = heroAnimate.transform.localScale;
 			// The prefab's own scale is multiplied per axis. For example, a prefab scale of
 			// (2,2,1) with _Scale (0.5,0.5,1) gives (1,1,1).

@@ -117,7 +117,7 @@ namespace UnityEngine.UI
         protected override void Awake()
         {
             base.Awake();
-            if (_MuchText != null || _MuchText != string.Empty)
+            if (_MuchText != null && _MuchText != string.Empty)
             {
                 text = AnalyzeMuchText();
             }
@@ -143,8 +143,8 @@ namespace UnityEngine.UI
                 Vector2 labelPosition = new Vector2(vert.position.x, vert.position.y);
                 //居中
                 labelPosition.x += _BlankWidthLabelList[index] / 2;
+                labelPosition.y -= _BlankHeightLabelList[index] / 2;
                 //偏移
-                labelPosition.y = 0;
                 int line = _MuchLabelInfoList[index].line;
                 if (line != -1)
                 {
