@@ -1,137 +1,161 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using SLua;
+using DG.Tweening;
 
 namespace ZALBENO
 {
-    [CustomLuaClass]
-    public class ImgSlide : MonoBehaviour
+    /// <summary>
+    /// Scrolls a list of images sideways, each moved half its width per tween, and sends them back
+    /// into place to form a loop.
+    /// </summary>
+    public class ImgScroll : MonoBehaviour
     {
-
-        [SerializeField] Transform _Pre;
-        [SerializeField] Transform _Next;
-        [SerializeField, HideInInspector] bool _IsPreFirst;
-        [SerializeField] float _MoveLength;
-        float _MoveBegin;
-
-        [SerializeField] Direction _Dict;
-
-        [DoNotToLua]
-        public Transform pre { get { return _Pre; } set { _Pre = value; } }
-        [DoNotToLua]
-        public Transform Next { get { return _Next; } set { _Next = value; } }
-        public bool isMoveOver { get { return _MoveBegin == 0; } }
-        public bool isPreFirst
-        {
-            get { return _IsPreFirst; }
-            set
-            {
-                if(_IsPreFirst != value)
-                {
-                    _IsPreFirst = value;
-                    // Flipping mid-slide restarts the timer from the current slots; a start at
-                    // Time.time 0 counts as no slide, since Update moves only while this is above
-                    // zero.
-                    _MoveBegin = Time.time;
-                }
-            }
-        }
-        public Direction dict
-        {
-            get { return _Dict; }
-            set
-            {
-                _Dict = value;
-                SetTransform();
-            }
-        }
-        /// <summary>
-        /// Pictures slide against this vector; unknown values fall back to up.
-        /// </summary>
-        protected Vector3 dictVec
-        {
-            get
-            {
-                if (_Dict == Direction.up)
-                    return new Vector3(0, 1, 0);
-                else if (_Dict == Direction.down)
-                    return new Vector3(0, -1, 0);
-                else if (_Dict == Direction.Left)
-                    return new Vector3(1, 0, 0);
-                else if (_Dict == Direction.Right)
-                    return new Vector3(-1, 0, 0);
-                else
-                    return new Vector3(0, 1, 0);
-            }
-        }
-        [SerializeField, HideInInspector] float _MoveCost = 1;
-        public float moveCost
-        {
-            get { return _MoveCost; }
-            set
-            {
-                if(_MoveCost != value)
-                {
-                    // The floor keeps the division in Update off zero.
-                    _MoveCost = Math.Max(0.001f, value);
-                }
-            }
-        }
-        Vector3 preVec3;
-        Vector3 nextVec3;
-
-        void Start()
-        {
-            SetTransform();
-        }
-        void SetTransform()
-        {
-            var firstTrans = _IsPreFirst ? _Pre : _Next;
-            var secondTrans = _IsPreFirst ? _Next : _Pre;
-            // Places the back picture _MoveLength past the front along dictVec, adding again on
-            // every call; preVec3 and nextVec3 then hold the front and back slots each slide runs
-            // between.
-            secondTrans.localPosition += dictVec * _MoveLength;
-            preVec3 = firstTrans.localPosition;
-            nextVec3 = secondTrans.localPosition;
-        }
-        void Update()
-        {
-            if (_MoveBegin > 0)
-            {
-                var passT = Time.time - _MoveBegin;
-                // Clamped so pro stops at 1; e.g. moveCost 0.5 with 0.25 s passed gives pro 0.5,
-                // half of _MoveLength against dictVec.
-                passT = Mathf.Min(passT, _MoveCost);
-                var pro = passT / _MoveCost;
-
-                float zeroPos = 0;
-                float lenPos = _MoveLength;
-
-                var firstTrans = _IsPreFirst ? _Pre : _Next;
-                var secondTrans = _IsPreFirst ? _Next : _Pre;
-                if(secondTrans && firstTrans)
-                {
-                    secondTrans.localPosition = preVec3 - dictVec * (zeroPos + ((lenPos - zeroPos) * pro));
-                    firstTrans.localPosition = nextVec3 - dictVec * (zeroPos + ((lenPos - zeroPos) * pro));
-                }
-
-                if (passT >= _MoveCost)
-                {
-                    // Zero ends the slide; the snap puts the new front at preVec3 and the old one
-                    // at nextVec3.
-                    _MoveBegin = 0;
-                    secondTrans.localPosition = nextVec3;
-                    firstTrans.localPosition = preVec3;
-                }
-            }
-        }
-
         public enum Direction
         {
-            up, down, Left, Right,
+            Left,
+            Right,
         }
 
+        public List<GameObject> subImgs;
+
+        public float moveCost = 5;
+
+        public Direction dict = Direction.Left;
+
+        public bool isMoveOver { get; private set; }
+
+        // 是否是最开始的位置
+        public bool isPreFirst = true;
+
+        // When the shared step distance last changed; images that finish a step together share it.
+        private float _StepTime = -1;
+
+        /// <summary>
+        /// Returns the position half a width further on in the scroll direction; while scrolling,
+        /// three half widths unless isPreFirst is set.
+        /// </summary>
+        private Vector3 ManageImg(GameObject go, bool isScroll = true)
+        {
+            // 图片数量不足两张的情况下，直接返回零向量
+            if (subImgs.Count < 2 || go == null)
+                return Vector3.zero;
+
+            float halfWidth = go.GetComponent<RectTransform>().rect.width * 0.5f;
+            Vector3 gpos = go.transform.localPosition;
+
+            float tv = dict == Direction.Left ? -halfWidth : halfWidth;
+            tv *= isScroll ? (isPreFirst == true ? 1 : 3) : 1;
+
+            gpos.x += tv;
+            return gpos;
+        }
+
+        private Vector3 GetAdjustPos(GameObject go)
+        {
+            Vector3 rtn = ManageImg(go , false);
+
+            RectTransform texRet = go.GetComponent<RectTransform>();
+
+            // 由于现在只有图片的循环滚动，只需要关系宽度就行，做一个偏移，这样保证图片能一直接上去
+            float xOffSet = dict == Direction.Left ? 1 : -1;
+            // A one-unit nudge in the scroll direction.
+            rtn.x += xOffSet;
+            return rtn;
+
+        }
+
+        private void PlayAnim(bool isScroll = true)
+        {
+            //宽度的一半
+            float halfWidth = 0;
+            // When isPreFirst is false, the first image is left out of the scroll.
+            int startIdx = isPreFirst ? 0 : 1;
+
+            if ( isScroll )
+            {
+                for (int i = startIdx; i < subImgs.Count; ++i)
+                {
+                    GameObject obj = subImgs[i];
+
+                    halfWidth = obj.GetComponent<RectTransform>().rect.width * 0.5f;
+                    Vector3 gpos = obj.transform.localPosition;
+
+                    gpos.x += dict == Direction.Left ? -halfWidth : halfWidth;
+                    obj.transform.DOLocalMove(gpos, moveCost).OnComplete(() => Repeat(obj));
+                }
+            }
+            else
+            {
+                    // This branch needs at least two images, or indexing throws.
+                    GameObject obj = subImgs[1];
+                    Vector3 gpos = ManageImg(subImgs[1],false);
+
+                    obj.transform.DOLocalMove(gpos, moveCost).OnComplete(() => RepeatEnd(obj));
+
+                    GameObject obj0 = subImgs[0];
+                    Vector3 gpos0 = GetAdjustPos(subImgs[0]);
+
+                    // A zero-length tween puts the first image in place at once.
+                    obj0.transform.DOLocalMove(gpos0, 0);
+
+
+            }
+
+        }
+
+
+        private void Repeat(object v)
+        {
+            if (dict == Direction.Left)
+            {
+                // Once an image has moved a full width or more past the origin, it is put back and
+                // its loop ends with no new tween.
+                if (((GameObject)v).transform.localPosition.x <= -((GameObject)v).GetComponent<RectTransform>().rect.width)
+                {
+                    // 微调
+                    Vector3 Adjust = GetAdjustPos((GameObject)v);
+                    ((GameObject)v).transform.localPosition = Adjust;
+                    ((GameObject)v).GetComponent<Graphic>().SetNativeSize();
+                    return;
+                }
+            }
+            else
+            {
+                if ( ((GameObject)v).transform.localPosition.x >= ((GameObject)v).GetComponent<RectTransform>().rect.width )
+                {
+                    Vector3 Adjust = GetAdjustPos((GameObject)v);
+                    ((GameObject)v).transform.localPosition = Adjust;
+                    return;
+                }
+            }
+
+
+            // Toggled once for each further step, however many images finish it in the same frame,
+            // so every image's next step alternates between one and three half widths.
+            if (_StepTime != Time.time)
+            {
+                _StepTime = Time.time;
+                isPreFirst = !isPreFirst;
+            }
+
+
+            Vector3 gpos = ManageImg((GameObject)v);
+            ((GameObject)v).transform.DOLocalMove(gpos, moveCost).OnComplete(() => Repeat(v));
+        }
+
+        private void RepeatEnd(object v)
+        {
+            isMoveOver = true;
+        }
+
+        /// <summary>
+        /// Scrolling starts by itself when the component starts.
+        /// </summary>
+        private void Start()
+        {
+            PlayAnim();
+        }
     }
 }
