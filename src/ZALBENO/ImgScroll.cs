@@ -56,8 +56,6 @@ namespace ZALBENO
         {
             Vector3 rtn = ManageImg(go , false);
 
-            RectTransform texRet = go.GetComponent<RectTransform>();
-
             // 由于现在只有图片的循环滚动，只需要关系宽度就行，做一个偏移，这样保证图片能一直接上去
             float xOffSet = dict == Direction.Left ? 1 : -1;
             // A one-unit nudge in the scroll direction.
@@ -106,27 +104,25 @@ namespace ZALBENO
         }
 
 
-        private void Repeat(object v)
+        private void Repeat(GameObject v)
         {
             if (dict == Direction.Left)
             {
                 // Once an image has moved a full width or more past the origin, it is put back and
                 // its loop ends with no new tween.
-                if (((GameObject)v).transform.localPosition.x <= -((GameObject)v).GetComponent<RectTransform>().rect.width)
+                if (v.transform.localPosition.x <= -v.GetComponent<RectTransform>().rect.width)
                 {
                     // 微调
-                    Vector3 Adjust = GetAdjustPos((GameObject)v);
-                    ((GameObject)v).transform.localPosition = Adjust;
-                    ((GameObject)v).GetComponent<Graphic>().SetNativeSize();
+                    v.transform.localPosition = GetAdjustPos(v);
+                    v.GetComponent<Graphic>().SetNativeSize();
                     return;
                 }
             }
             else
             {
-                if ( ((GameObject)v).transform.localPosition.x >= ((GameObject)v).GetComponent<RectTransform>().rect.width )
+                if ( v.transform.localPosition.x >= v.GetComponent<RectTransform>().rect.width )
                 {
-                    Vector3 Adjust = GetAdjustPos((GameObject)v);
-                    ((GameObject)v).transform.localPosition = Adjust;
+                    v.transform.localPosition = GetAdjustPos(v);
                     return;
                 }
             }
@@ -141,8 +137,8 @@ namespace ZALBENO
             }
 
 
-            Vector3 gpos = ManageImg((GameObject)v);
-            ((GameObject)v).transform.DOLocalMove(gpos, moveCost).OnComplete(() => Repeat(v));
+            Vector3 gpos = ManageImg(v);
+            v.transform.DOLocalMove(gpos, moveCost).OnComplete(() => Repeat(v));
         }
 
         private void RepeatEnd(object v)

@@ -156,7 +156,7 @@ namespace ZALBENO
 		public List<string> GetAnimateNames()
 		{
 			if (armatureComponent != null)
-				return (List<string>)armatureComponent.armature.armatureData.animationNames;
+				return armatureComponent.armature.armatureData.animationNames;
 			return null;
 		}
 

@@ -273,9 +273,9 @@ namespace UnityEngine.UI
             }
 
             //针对不同对齐方式计算偏移
-            if ((int)alignment == (int)TextAnchor.LowerLeft ||
-                (int)alignment == (int)TextAnchor.LowerCenter ||
-                (int)alignment == (int)TextAnchor.LowerRight)
+            if (alignment == TextAnchor.LowerLeft ||
+                alignment == TextAnchor.LowerCenter ||
+                alignment == TextAnchor.LowerRight)
             {
                 //往上为正
                 for (int i = 0; i < _Lines.Count; i++)
@@ -298,9 +298,9 @@ namespace UnityEngine.UI
 
                 totalOffset = -totalOffset;
             }
-            else if ((int)alignment == (int)TextAnchor.UpperLeft ||
-                     (int)alignment == (int)TextAnchor.UpperCenter ||
-                     (int)alignment == (int)TextAnchor.UpperRight)
+            else if (alignment == TextAnchor.UpperLeft ||
+                     alignment == TextAnchor.UpperCenter ||
+                     alignment == TextAnchor.UpperRight)
             {
                 //往下为正
                 for (var index = _Lines.Count - 1; index >= 0; index--)
@@ -321,9 +321,9 @@ namespace UnityEngine.UI
                     _Lines[index] = lineInfo;
                 }
             }
-            else if ((int)alignment == (int)TextAnchor.MiddleLeft ||
-                     (int)alignment == (int)TextAnchor.MiddleCenter ||
-                     (int)alignment == (int)TextAnchor.MiddleRight)
+            else if (alignment == TextAnchor.MiddleLeft ||
+                     alignment == TextAnchor.MiddleCenter ||
+                     alignment == TextAnchor.MiddleRight)
             {
                 // Middle alignment splits at Count / 2. That line and those below move down and
                 // the lines above move up, each half counted from the split. totalOffset is the
@@ -473,8 +473,7 @@ namespace UnityEngine.UI
 
             while (s_ReuseableLabelQueue.Count > 0)
             {
-                var temp = s_ReuseableLabelQueue.Dequeue();
-                U3DUtil.DestroyGameObject(temp);
+                U3DUtil.DestroyGameObject(s_ReuseableLabelQueue.Dequeue());
             }
 
             s_ReuseableLabelQueue.Clear();
