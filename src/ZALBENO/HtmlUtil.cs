@@ -165,8 +165,8 @@ namespace ZALBENO
         {
             // Returns a prefix each time the running width passes 40 units and moves nIndex to
             // where it stopped; null means the rest fits.
-            string nLen1 = GetSpecifyLenStr(inputString, ref nIndex , constNum);
-            if (string.IsNullOrEmpty(nLen1)) 
+            string chunk = GetSpecifyLenStr(inputString, ref nIndex , constNum);
+            if (string.IsNullOrEmpty(chunk)) 
             {
                 // Adds the full string length on top of the break count, so the result counts
                 // characters plus one per wrapped chunk.
@@ -186,15 +186,15 @@ namespace ZALBENO
         int nCurLen = 0; 
         int nLenTemp = 0; 
         bool bOverLen = false; 
-        string nCurStr1 = null; 
+        string chunk = null; 
 
         // Each double quote is widened to the five characters space, quote, zero, quote, space
         // before measuring, so quotes count as extra width.
-        string content2 = content.Replace("\"", @" ""0"" ");
+        string widenedContent = content.Replace("\"", @" ""0"" ");
 
-        for (int n = nCurIndex; n < content2.Length; n++) 
+        for (int n = nCurIndex; n < widenedContent.Length; n++) 
         { 
-            string tmpc = content2.Substring(n, 1); 
+            string tmpc = widenedContent.Substring(n, 1); 
 
         if (HtmlUtil.IsSingleByteChar(tmpc) && tmpc != "\n")
         {  // 如果是半角
@@ -244,11 +244,11 @@ namespace ZALBENO
         if (bOverLen) 
         {
             nCurIndex = n; 
-            nCurStr1 = content2.Substring(0, n); 
+            chunk = widenedContent.Substring(0, n); 
             break; 
         } 
         } 
-        return nCurStr1; 
+        return chunk; 
     } 
 
    private static bool IsSingleByteChar(string c)

@@ -104,25 +104,25 @@ namespace ZALBENO
         }
 
 
-        private void Repeat(GameObject v)
+        private void Repeat(GameObject go)
         {
             if (dict == Direction.Left)
             {
                 // Once an image has moved a full width or more past the origin, it is put back and
                 // its loop ends with no new tween.
-                if (v.transform.localPosition.x <= -v.GetComponent<RectTransform>().rect.width)
+                if (go.transform.localPosition.x <= -go.GetComponent<RectTransform>().rect.width)
                 {
                     // 微调
-                    v.transform.localPosition = GetAdjustPos(v);
-                    v.GetComponent<Graphic>().SetNativeSize();
+                    go.transform.localPosition = GetAdjustPos(go);
+                    go.GetComponent<Graphic>().SetNativeSize();
                     return;
                 }
             }
             else
             {
-                if ( v.transform.localPosition.x >= v.GetComponent<RectTransform>().rect.width )
+                if ( go.transform.localPosition.x >= go.GetComponent<RectTransform>().rect.width )
                 {
-                    v.transform.localPosition = GetAdjustPos(v);
+                    go.transform.localPosition = GetAdjustPos(go);
                     return;
                 }
             }
@@ -137,8 +137,8 @@ namespace ZALBENO
             }
 
 
-            Vector3 gpos = ManageImg(v);
-            v.transform.DOLocalMove(gpos, moveCost).OnComplete(() => Repeat(v));
+            Vector3 gpos = ManageImg(go);
+            go.transform.DOLocalMove(gpos, moveCost).OnComplete(() => Repeat(go));
         }
 
         private void RepeatEnd(object v)

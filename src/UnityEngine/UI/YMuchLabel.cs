@@ -330,7 +330,7 @@ namespace UnityEngine.UI
                 // sum of both magnitudes. Any other alignment leaves all offsets and totalOffset
                 // at 0.
                 int half = _Lines.Count / 2;
-                float f = 0;
+                float offset = 0;
                 //先往下
                 for (var index = half; index < _Lines.Count; index++)
                 {
@@ -338,21 +338,21 @@ namespace UnityEngine.UI
                     //看上一行是否有特性化行
                     if (index > half && _MuchLabelLines.Contains(index - 1))
                     {
-                        f -= _ExtraHeightLabelList[index - 1] / 2;
+                        offset -= _ExtraHeightLabelList[index - 1] / 2;
                     }
 
                     if (_MuchLabelLines.Contains(index))
                     {
-                        f -= _ExtraHeightLabelList[index] / 2;
+                        offset -= _ExtraHeightLabelList[index] / 2;
                     }
 
-                    lineInfo.offset = f;
+                    lineInfo.offset = offset;
                     _Lines[index] = lineInfo;
                 }
 
-                totalOffset = -f;
+                totalOffset = -offset;
                 
-                f = 0;
+                offset = 0;
                 for (int i = half - 1; i >= 0; i--)
                 {
                     var lineInfo = _Lines[i];
@@ -360,19 +360,19 @@ namespace UnityEngine.UI
                     //看下一行是否有特性化行
                     if (i < half - 1 && _MuchLabelLines.Contains(i + 1))
                     {
-                        f += _ExtraHeightLabelList[i + 1] / 2;
+                        offset += _ExtraHeightLabelList[i + 1] / 2;
                     }
 
                     if (_MuchLabelLines.Contains(i))
                     {
-                        f += _ExtraHeightLabelList[i] / 2;
+                        offset += _ExtraHeightLabelList[i] / 2;
                     }
 
-                    lineInfo.offset = f;
+                    lineInfo.offset = offset;
                     _Lines[i] = lineInfo;
                 }
                 
-                totalOffset += f;
+                totalOffset += offset;
             }
         }
 
